@@ -1,0 +1,296 @@
+using Empower;
+using System;
+using System.IO;
+using System.Windows.Forms;
+
+namespace Empower.Interact.Gates {    
+    /// <summary>
+    /// Gate adapter for cardus2.dbf in FileFolder, using the same 201-char line layout as QuikStor.
+    /// </summary>
+    public class SecuraKey : GenericGate {
+        public SecuraKey() 
+            : this(@"C:\gate") {
+        }
+
+        public SecuraKey(string path) 
+            : base(path) {
+        }
+
+        /// <summary>
+        /// Returned as the program name for this gate.
+        /// </summary>
+        public override string ApplicationName {
+            get {
+                return "AutoCmds.ini";
+            }
+        }
+
+        public override string FileName {
+            // SecuraKey is case-sensitive for file name
+            get {
+                return "cardus2.dbf";
+            }
+        }
+
+        /// <summary>
+        /// If FormatInfo rejects the unit name, nothing is written and the gate is not notified.
+        /// </summary>
+        public override void AddEntry(_GateInfo info) {
+            Log("AddEntry");            
+            if (FormatInfo(ref info)) {
+                WriteEntry(GetEntryString(ref info, GateAction.Add));
+                NotifyGateSystem();
+            }
+        }
+
+        /// <summary>
+        /// Returns a delete line, an add line, both joined by a newline, or an empty string. A null
+        /// UnitName, AccessCode or AccessCodeOld throws, and the catch returns an empty string,
+        /// which WriteEntry skips.
+        /// </summary>
+        public override string GetEntryString(ref _GateInfo info, GateAction action) {
+            try {
+                // Format widths pad but never cut, so fields are cut here to keep the columns
+                // fixed.
+                if (info.UnitName.Length > 10) {
+                    info.UnitName = info.UnitName.Substring(0, 10);
+                }
+
+                if (info.AccessCode.Length > 30) {
+                    info.AccessCode = info.AccessCode.Substring(0, 30);
+                }
+
+                if (info.AccessCodeOld.Length > 30) {
+                    info.AccessCodeOld = info.AccessCodeOld.Substring(0, 30);
+                }
+
+                string sAccess;
+                string sEntry = string.Empty;
+                bool bRemove = false;
+                bool bAdd = true;
+
+                // If the code was changed, remove the old
+                if (!string.IsNullOrEmpty(info.AccessCodeOld) && info.AccessCodeOld != info.AccessCode)
+                {                    
+                    bRemove = true;
+                }
+
+                // If the code was changed to none, remove the old
+                if (string.IsNullOrEmpty(info.AccessCode) && !string.IsNullOrEmpty(info.AccessCodeOld))
+                {
+                    bRemove = true;
+                    bAdd = false;
+                }
+
+                // If the status is Vacant, remove the original
+                if (info.Status == GateAccess.Vacant)
+                {
+                    bRemove = true;
+                    bAdd = false;
+                }
+
+                string sName = string.Empty;
+                if (info.IsBusiness)
+                    sName = info.BusinessName;
+                else
+                    sName = string.Format("{0} {1}", info.FirstName.Trim(), info.LastName.Trim());
+
+                if (sName.Length > 30)
+                {
+                    sName = sName.Substring(0, 30);
+                }
+
+                string s4Code = string.Empty;
+                // Layout: "1", action(1), unit(10, right), code(30, right), date(8), name(30,
+                // left), time zone(3, right), keypad(3, right), for 86 chars plus 115 spaces =
+                // 201.
+                sAccess = "1{0,1}{1,10}{2,30}{3,8}{4,-30}{5,3}{6,3}";
+                sAccess += new string(' ', 115);
+
+                // The existing entry is always removed before it is added again
+                bRemove = true;
+                if (bRemove)
+                {
+                    string s4CodeRemove = string.Empty;
+                    // The old code is preferred, with the current code as the fallback.
+                    if (!string.IsNullOrWhiteSpace(info.AccessCodeOld))
+                    {
+                        s4CodeRemove = info.AccessCodeOld;
+                    }
+                    else if (!string.IsNullOrWhiteSpace(info.AccessCode))
+                    {
+                        s4CodeRemove = info.AccessCode;
+                    }
+
+                    if (!string.IsNullOrEmpty(s4CodeRemove))
+                    {
+                        sEntry = string.Format(
+                                sAccess,
+                                "D",
+                                info.UnitName != null ? info.UnitName.Trim() : string.Empty,
+                                s4CodeRemove,
+                                info.Status == GateAccess.Deny ? "20000101" : "20301231",
+                                sName,
+                                info.TimeZone != null ? info.TimeZone.Trim() : string.Empty,
+                                info.KeyPad != null ? info.KeyPad.Trim() : string.Empty
+                                );
+                        s4Code += sEntry;
+                    }
+                    else
+                    {
+                        // Cleared so the add line gets no leading newline when there was nothing
+                        // to delete.
+                        bRemove = false;
+                    }
+                }
+
+                // authorize consumers to have access as requested
+                if (bAdd)
+                {
+                    if (bRemove)
+                    {
+                        s4Code += Environment.NewLine;
+                    }
+
+                    Log("UnitName=" + (info.UnitName == null ? string.Empty : info.UnitName.Trim()));
+                    Log("AccessCode=" + (info.AccessCode == null ? string.Empty : info.AccessCode.Trim()));
+                    Log("Status=" + (info.Status == GateAccess.Deny ? "20000101" : "20301231"));
+                    Log("sName=" + sName);
+                    Log("TimeZone=" + (info.TimeZone == null ? string.Empty : info.TimeZone.Trim()));
+                    Log("KeyPad=" + (info.KeyPad == null ? string.Empty : info.KeyPad.Trim()));
+
+                    string sCode = info.AccessCode == null ? string.Empty : info.AccessCode.Trim();
+                    // A blank or whitespace code produces no add line.
+                    if (!string.IsNullOrWhiteSpace(sCode))
+                    {
+                        sEntry = string.Format(
+                                sAccess,
+                                "A",
+                                info.UnitName != null ? info.UnitName.Trim() : string.Empty,
+                                sCode,
+                                info.Status == GateAccess.Deny ? "20000101" : "20301231",
+                                sName,
+                                info.TimeZone != null ? info.TimeZone.Trim() : string.Empty,
+                                info.KeyPad != null ? info.KeyPad.Trim() : string.Empty
+                                );
+                        s4Code += sEntry;
+                    }
+                }
+
+                return s4Code;
+            }
+            catch (Exception ce)
+            {
+                Log(ce.Message);
+
+                return string.Empty;
+            }
+        }
+
+        public override void NotifyGateSystem() {
+            base.NotifyGateSystem();
+        }
+
+        public override bool ProcessCommand(_GateInfo info, string command) {
+            return base.ProcessCommand(info, command);
+        }
+
+        public override bool ProcessCommands(_GateInfo[] infos) {
+            return base.ProcessCommands(infos);
+        }
+
+        public override void RemoveEntry(_GateInfo info) {
+            Log("RemoveEntry");
+            if (FormatInfo(ref info)) {
+                // Forcing Vacant leaves only the delete line.
+                info.Status = GateAccess.Vacant;
+                WriteEntry(GetEntryString(ref info, GateAction.Delete));
+                NotifyGateSystem();
+            }
+        }
+
+        public override void ResetAllEntries(_GateInfo[] info) {
+            Log("ResetAllEntries");
+            foreach (_GateInfo _info in info)
+            {
+                // A foreach variable cannot be passed by ref, so it is copied first.
+                _GateInfo __info = _info;
+                if (FormatInfo(ref __info)) {
+                    WriteEntry(GetEntryString(ref __info, GateAction.Update));
+                }
+            }
+            NotifyGateSystem();
+        }
+
+        public override void UpdateEntry(_GateInfo info) {
+            Log("UpdateEntry");
+            if (FormatInfo(ref info)) {
+                WriteEntry(GetEntryString(ref info, GateAction.Update));
+                NotifyGateSystem();
+            }
+        }
+
+        /// <summary>
+        /// Appends to the file and creates it if it is missing. Blank entries are skipped, and
+        /// errors are only logged.
+        /// </summary>
+        public override void WriteEntry(string entry) {
+            try {
+                if (!string.IsNullOrWhiteSpace(entry)) {
+                    Log(entry);
+                    using (StreamWriter sw = new StreamWriter(string.Format(@"{0}\{1}", FileFolder, FileName), true)) {
+                        sw.WriteLine(entry);
+                    }
+                }
+
+            }
+            catch (Exception e) {
+                Log(e.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Returns false if the unit name has any char other than a letter, digit or dash. A null
+        /// UnitName throws.
+        /// </summary>
+        public override bool FormatInfo(ref _GateInfo info) {
+            // Only alpha numeric plus the dash character and is 10 characters or less
+            string sUnitName = string.Empty;
+            foreach (Char c in info.UnitName)
+            {
+                if (Char.IsLetterOrDigit(c) || "-".Contains(c.ToString()))
+                    sUnitName += c.ToString();
+                else
+                    return false;
+            }
+
+            if (sUnitName.Length > 10)
+                info.UnitName = sUnitName.Substring(0, 10);
+            else
+                info.UnitName = sUnitName;
+
+            // Set length to the maximum as defined in 5.14 No need to check for row, unit, or floor since GPA
+            // only sets those values to numbers or empty.
+            if (!string.IsNullOrEmpty(info.AccessCode) && info.AccessCode.Trim().Length > 30) {
+                info.AccessCode = info.AccessCode.Trim().Substring(0, 30);
+            }
+
+            // Follow the maximum lengths as defined in 5.33
+            if (!string.IsNullOrEmpty(info.FirstName) && info.FirstName.Trim().Length > 30) {
+                // The length test uses the trimmed value, but the untrimmed value is what gets
+                // cut.
+                info.FirstName = info.FirstName.Substring(0, 30);
+            }
+
+            if (!string.IsNullOrEmpty(info.LastName) && info.LastName.Trim().Length > 30) {
+                info.LastName = info.LastName.Substring(0, 30);
+            }
+
+            if (info.IsBusiness && !string.IsNullOrEmpty(info.BusinessName) && info.BusinessName.Trim().Length > 30) {
+                info.BusinessName = info.BusinessName.Substring(0, 30);
+            }             
+
+            return true;
+        }
+    }
+}
