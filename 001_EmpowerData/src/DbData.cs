@@ -281,6 +281,39 @@ namespace Empower.Data
             return this.drvr_or_prvdr == DriverOrProviderType.VFP_ODBC || this.drvr_or_prvdr == DriverOrProviderType.VFP_OLEDB;
         }
 
+        private bool MySqlDriverOrProvider()
+        {
+            // ODBC
+            if (((string)Registry.GetValue(
+                string.Format("{0}\\SOFTWARE\\ODBC\\ODBCINST.INI\\ODBC Drivers",
+                    Registry.LocalMachine.Name),
+                "MySQL ODBC 5.1 Driver",
+                string.Empty)) == "Installed")
+            {
+                this.drvr_or_prvdr = DriverOrProviderType.MYSQL_ODBC;
+            }
+            // ODBC 32-bit on 64-bit
+            else if (((string)Registry.GetValue(
+                string.Format("{0}\\SOFTWARE\\Wow6432Node\\ODBC\\ODBCINST.INI\\ODBC Drivers",
+                    Registry.LocalMachine.Name),
+                "MySQL ODBC 5.1 Driver",
+                string.Empty)) == "Installed")
+            {
+                this.drvr_or_prvdr = DriverOrProviderType.MYSQL_ODBC;
+            }
+            // OLEDB
+            else if (((string)Registry.GetValue(
+                string.Format("{0}\\MySqlProv",
+                    Registry.ClassesRoot.Name),
+                string.Empty,
+                string.Empty)) != string.Empty)
+            {
+                this.drvr_or_prvdr = DriverOrProviderType.MYSQL_OLEDB;
+            }
+
+            return this.drvr_or_prvdr == DriverOrProviderType.MYSQL_ODBC || this.drvr_or_prvdr == DriverOrProviderType.MYSQL_OLEDB;
+        }
+
         private bool MSAccessDriverOrProvider()
         {
 

@@ -4,7 +4,6 @@ using System.Text;
 using Empower.Data;
 using System.IO;
 using System.Diagnostics;
-using Empower.Globalization;
 
 namespace Empower.Interact.Gates
 {

@@ -1,4 +1,3 @@
-using Empower.Security;
 using System;
 using System.IO;
 using System.Runtime.InteropServices;

@@ -1,5 +1,3 @@
-using Empower.Globalization;
-using Empower.Security;
 using System;
 using System.IO;
 using System.Text;

@@ -23,6 +23,7 @@ namespace Empower.Interact.Gates
         Stor_Guard = 17,
         Axcys = 18,
         JanusNoke = 20,
-        Custom01 = 22
+        Custom01 = 22,
+        Titan = 23
     }
 }
