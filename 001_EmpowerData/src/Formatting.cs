@@ -81,7 +81,7 @@ namespace Empower.Data {
 						}
 					case "Decimal": {
 							// Invariant format keeps "." as the separator; e.g. 5m gives "5.00"
-							// and 1.234567891m gives "1.2345679", since the format allows at most
+							// and 1.234567891m gives "1.23456789", since the format allows at most
 							// 8 decimals.
 							return ((decimal)value).ToString("0.00######", System.Globalization.NumberFormatInfo.InvariantInfo);
 						}
