@@ -69,6 +69,7 @@ namespace FenmeMex
         /// </summary>
         public Service1()
         {
+            InitializeComponent();
             try
             {
                 //initialize timers for gates
@@ -410,7 +411,7 @@ namespace FenmeMex
                                 {
                                     var gateInfo = new _GateInfo()
                                     {
-                                        Status = GateAccess.Allowed,
+                                        Status = GateAccess.Allow,
                                         UnitName = unit.Name,
                                         Size = unit.Size.Description,
                                         DenyAccess = false,

@@ -1,0 +1,7 @@
+namespace FenmeMex.SyneTo {
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="Response_Entity", Namespace="http://schemas.datacontract.org/2004/07/Empower.Web")]
+    [System.SerializableAttribute()]
+    public class Response_Entity : Response {
+    }
+}

@@ -1,0 +1,7 @@
+namespace FenmeMex.SyneTo {
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="_MapLinks", Namespace="http://schemas.datacontract.org/2004/07/Empower")]
+    [System.SerializableAttribute()]
+    public class _MapLinks {
+    }
+}
