@@ -4,6 +4,9 @@ namespace FenmeMex.SyneTo {
     public enum EnumCommandTypes : int {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        Gate = 0,
+        Unknown = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Gate = 1,
     }
 }

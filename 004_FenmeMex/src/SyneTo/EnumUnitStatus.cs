@@ -14,5 +14,8 @@ namespace FenmeMex.SyneTo {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Company = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Rented = 4,
     }
 }
