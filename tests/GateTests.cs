@@ -230,13 +230,16 @@ namespace Empower.Tests
                 gate.RemoveEntry(Tenant());
                 gate.UpdateEntry(Tenant("5678", "1234"));
                 gate.ResetAllEntries(new[] { Tenant(""), Tenant("42") });
+                // A new instance, as after a restart, also starts its entry on a new line.
+                new Axcys(folder.Path).AddEntry(Tenant("77"));
 
                 Assert.Equal(new[]
                 {
                     AxcysLine("MI", "0000001234"),
                     AxcysLine("MO", "0000001234", ""),
                     AxcysLine("MO", "0000001234"), AxcysLine("MI", "0000005678"),
-                    "CA".PadRight(130), AxcysLine("MI", "0000000042")
+                    "CA".PadRight(130), AxcysLine("MI", "0000000042"),
+                    AxcysLine("MI", "0000000077")
                 }, folder.Lines("axcys3.tmp"));
                 Assert.True(File.Exists(Path.Combine(folder.Path, "axcys3.bat")));
             }

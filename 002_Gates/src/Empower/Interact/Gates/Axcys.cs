@@ -588,9 +588,9 @@ namespace Empower.Interact.Gates
 
                     bool fileExists = true;
 
-                    if (File.Exists(FileFolder + FileName))
+                    if (File.Exists(string.Format(@"{0}\{1}", FileFolder, FileName)))
                     {
-                        FileInfo gateFile = new FileInfo(FileFolder + FileName);
+                        FileInfo gateFile = new FileInfo(string.Format(@"{0}\{1}", FileFolder, FileName));
                         if (gateFile.Length == 0)
                             fileExists = false;
                     }
