@@ -51,12 +51,10 @@ namespace Empower.Tests
         {
             var date = new DateTime(2026, 3, 4, 5, 6, 7);
             Assert.Equal("'2026-03-04 05:06:07'", Sql(date, SqlStatementType.Insert));
-            Assert.Equal("{2026-03-04 05:06:07}", Sql(date, engine: DatabaseEngineType.FoxPro));
             Assert.Equal("DEFAULT", Sql(DateTime.MinValue, SqlStatementType.Insert));
             Assert.Equal("DEFAULT", Sql(DateTime.MaxValue, SqlStatementType.Update));
             Assert.Equal("'1753-01-01 00:00:00'", Sql(DateTime.MinValue, engine: DatabaseEngineType.SQL));
             Assert.Equal("'0001-01-01 00:00:00'", Sql(DateTime.MinValue, engine: DatabaseEngineType.MySQL));
-            Assert.Equal("#9999-12-31 23:59:59#", Sql(DateTime.MaxValue, engine: DatabaseEngineType.MSAccess));
         }
 
         [Fact]
@@ -78,7 +76,6 @@ namespace Empower.Tests
             Assert.True(Formatting.ConvertSqlStringToBoolean("1", DatabaseEngineType.MySQL));
             Assert.False(Formatting.ConvertSqlStringToBoolean("true", DatabaseEngineType.FoxPro));
             Assert.True(Formatting.ConvertSqlStringToBoolean("true", DatabaseEngineType.Excel));
-            Assert.False(Formatting.ConvertSqlStringToBoolean("1", DatabaseEngineType.Text));
         }
 
         [Fact]

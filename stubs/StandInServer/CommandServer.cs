@@ -13,7 +13,7 @@ namespace StandInServer
     /// contracts' gate infos and its units. It serves them from the data file it was started with;
     /// completed commands are no longer pending.
     /// </summary>
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
     public class CommandServer : ICommandServer
     {
         private readonly List<LocationData> locations;

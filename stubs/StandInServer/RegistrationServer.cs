@@ -12,7 +12,7 @@ namespace StandInServer
     {
         public GetAuthorizationResponse GetAuthorization(GetAuthorizationRequest request)
         {
-            RegistrationAuthorization authorization = request.ra ?? new RegistrationAuthorization();
+            RegistrationAuthorization authorization = request.ra;
             authorization.AccessAuthorized = false;
             authorization.AccessDeniedReason = "No registration is granted by this stand-in registration server";
             Console.WriteLine("GetAuthorization: company {0}, facility {1}: refused", authorization.CompanyId, authorization.FacilityId);
