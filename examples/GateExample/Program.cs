@@ -26,7 +26,12 @@ namespace GateExample
                 return 1;
             }
 
-            Directory.CreateDirectory(args[1]);
+            // Custom01 has no file of its own: it hands the entry to a QuikStor, which writes in QuikStor's folder.
+            var quikStor = new QuikStor();
+            string file = string.IsNullOrEmpty(gate.FileName)
+                ? string.Format("{0}\\{1}", quikStor.FileFolder, quikStor.FileName)
+                : Path.Combine(args[1], gate.FileName);
+            new FileInfo(file).Directory.Create();
             var info = new _GateInfo
             {
                 UnitName = "A12", AccessCode = "1234", FirstName = "Ann", LastName = "Lee", TimeZone = "1", KeyPad = "2",
@@ -35,7 +40,7 @@ namespace GateExample
             gate.AddEntry(info);
             gate.RemoveEntry(info);
 
-            Console.WriteLine(File.ReadAllText(Path.Combine(args[1], gate.FileName)));
+            Console.WriteLine(File.ReadAllText(file));
             return 0;
         }
     }
