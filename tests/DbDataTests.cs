@@ -39,13 +39,13 @@ namespace Empower.Tests
 
                 // WriteData updates the row with key 1 and inserts the row with key 2.
                 DataTable units = Units();
-                units.Rows.Add(1, "O'Brien", false, new DateTime(2026, 5, 6, 7, 8, 9));
+                units.Rows.Add(1, @"O'Brien\", false, new DateTime(2026, 5, 6, 7, 8, 9));
                 units.Rows.Add(2, "B7", true, new DateTime(2026, 1, 1));
-                db.WriteData(units);
+                Assert.True(db.WriteData(units));
 
                 DataTable read = db.GetDataTable("SELECT id, name, active, changed FROM gate_units ORDER BY id");
                 Assert.Equal(2, read.Rows.Count);
-                Assert.Equal(new object[] { 1, "O'Brien", false, new DateTime(2026, 5, 6, 7, 8, 9) }, read.Rows[0].ItemArray);
+                Assert.Equal(new object[] { 1, @"O'Brien\", false, new DateTime(2026, 5, 6, 7, 8, 9) }, read.Rows[0].ItemArray);
                 Assert.Equal(new object[] { 2, "B7", true, new DateTime(2026, 1, 1) }, read.Rows[1].ItemArray);
                 Assert.Null(db.GetDataTable("SELECT * FROM gate_units WHERE id = 3"));
 
@@ -57,6 +57,26 @@ namespace Empower.Tests
 
                 Assert.True(db.DeleteAllRowsFrom("gate_units"));
                 Assert.Null(db.GetDataTable("SELECT * FROM gate_units"));
+            }
+        }
+
+        [Fact]
+        public void WriteData_CreatesAMissingTableAndReportsARowItCouldNotWrite()
+        {
+            using (DbData db = Connect())
+            {
+                Assert.True(db.ExecuteNonQuery("DROP TABLE IF EXISTS gate_new_units"));
+                DataTable units = Units();
+                units.TableName = "gate_new_units";
+                units.Rows.Add(1, "A12", true, new DateTime(2026, 1, 2));
+                Assert.True(db.WriteData(units));
+                Assert.Equal("A12", db.GetFirstRow("SELECT name FROM gate_new_units WHERE id = 1")["name"]);
+
+                units.Rows.Add(2, new string('x', 300), true, new DateTime(2026, 1, 2));
+                Assert.False(db.WriteData(units));
+
+                units.PrimaryKey = new DataColumn[0];
+                Assert.Throws<DataException>(() => db.WriteData(units));
             }
         }
 

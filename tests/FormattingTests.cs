@@ -42,7 +42,9 @@ namespace Empower.Tests
             Assert.Equal("42", Sql(42));
             Assert.Equal("9000000000", Sql(9000000000L));
             Assert.Equal("'O''Brien'", Sql("O'Brien"));
-            Assert.Equal("'a\rb\rc'", Sql("a\n\rb\nc", field: "Notes"));
+            Assert.Equal(@"'C:\\gate\\'", Sql(@"C:\gate\"));
+            Assert.Equal(@"'C:\gate\'", Sql(@"C:\gate\", engine: DatabaseEngineType.SQL));
+            Assert.Equal("'a\rb\rc'", Sql("a\r\nb\nc", field: "Notes"));
             Assert.Equal("'a\nb'", Sql("a\nb", field: "Remarks"));
         }
 
@@ -101,6 +103,8 @@ namespace Empower.Tests
 
                 Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
                 Assert.Equal("'2026-03-04'", Formatting.WrapDateStringForSql(date, false, true, DatabaseEngineType.MySQL));
+                Assert.Equal("{3/4/2026}", Formatting.WrapDateStringForSql(date, false, false, DatabaseEngineType.FoxPro));
+                Assert.Equal("#3/4/2026#", Formatting.WrapDateStringForSql(date, false, false, DatabaseEngineType.MSAccess));
             }
             finally
             {

@@ -212,6 +212,16 @@ namespace Empower.Data
         }
 
         /// <summary>
+        /// Doubles single quotes and, for MySQL, backslashes, so the text stays inside one string
+        /// literal.
+        /// </summary>
+        private string QuoteText(string text)
+        {
+            text = text.Replace("'", "''");
+            return thisEngine == DatabaseEngineType.MySQL ? text.Replace("\\", "\\\\") : text;
+        }
+
+        /// <summary>
         /// Checks if parameter ends with a '\' and removes it if it's there and returns the string.
         /// </summary>
         /// <param name="pathString">The string to check for '\' and remove.</param>
@@ -619,7 +629,7 @@ namespace Empower.Data
                     switch (col.DataType.ToString())
                     {
                         case "System.String":
-                            whereClause += string.Format("({0})=('{1}') AND ", col.ColumnName.Trim(), ((string)row[col]).Replace("'", "''").Trim());
+                            whereClause += string.Format("({0})=('{1}') AND ", col.ColumnName.Trim(), this.QuoteText((string)row[col]).Trim());
                             break;
 
                         case "System.Boolean":
@@ -627,7 +637,7 @@ namespace Empower.Data
                             break;
 
                         case "System.DateTime":
-                            whereClause += string.Format("({0})=({1}) AND ", col.ColumnName.Trim(), this.WrapDateStringForSql((DateTime)row[col], false));
+                            whereClause += string.Format("({0})=({1}) AND ", col.ColumnName.Trim(), this.WrapDateStringForSql((DateTime)row[col], true));
                             break;
 
                         case "System.Guid":
@@ -714,7 +724,7 @@ namespace Empower.Data
 
                 case DatabaseEngineType.MSAccess:
                     query = string.Format("SELECT COUNT(*) FROM MSysObjects WHERE (((Type)=(1)) AND ((Name)=('{0}')))", tbl.TableName.Trim().Replace("'", "''"));
-                    flag = (int)this.GetScalarValue(query) > 0;
+                    flag = Convert.ToInt32(this.GetScalarValue(query)) > 0;
                     break;
 
                 case DatabaseEngineType.MySQL:
@@ -725,21 +735,21 @@ namespace Empower.Data
 
                 case DatabaseEngineType.SQL:
                     query = string.Format("SELECT Count(*) FROM information_schema.tables WHERE ((table_name)=('{0}'))", tbl.TableName.Trim().Replace("'", "''"));
-                    flag = (int)this.GetScalarValue(query) > 0;
+                    flag = Convert.ToInt32(this.GetScalarValue(query)) > 0;
                     break;
             }
             return flag;
         }
 
         /// <summary>
-        /// Creates a table with 0 columns.
+        /// Creates a table with its first column; ColumnsExist adds the others.
         /// </summary>
         /// <param name="tbl"></param>
         private void CreateTable(DataTable tbl)
         {
             try
             {
-                this.ExecuteNonQuery(string.Format("CREATE TABLE {0}", tbl.TableName.Trim()));
+                this.AddColumn(tbl.Columns[0], "CREATE TABLE {0} ({1} {2})");
             }
             catch (Exception e)
             {
@@ -780,9 +790,9 @@ namespace Empower.Data
         /// Adds a column to a table.
         /// </summary>
         /// <param name="col"></param>
-        private void AddColumn(DataColumn col)
+        /// <param name="alterStatement">The statement, from the table, column and type.</param>
+        private void AddColumn(DataColumn col, string alterStatement = "ALTER TABLE {0} ADD {1} {2}")
         {
-            string alterStatement = "ALTER TABLE {0} ADD {1} {2}";
             string dataType = string.Empty;
 
             switch (col.DataType.FullName.Trim())
@@ -835,9 +845,11 @@ namespace Empower.Data
                         }
                     }
                     break;
+                case "System.Int64":
+                    dataType = (DatabaseEngine == DatabaseEngineType.MySQL || DatabaseEngine == DatabaseEngineType.SQL) ? "BIGINT" : "INTEGER";
+                    break;
                 case "System.Int16":
                 case "System.Int32":
-                case "System.Int64":
                     switch (DatabaseEngine)
                     {
                         case DatabaseEngineType.FoxPro:
@@ -1212,13 +1224,14 @@ namespace Empower.Data
         /// Writes a DataTable to the database.
         /// </summary>
         /// <param name="tbl">DataTable to write to the database.</param>
-        public void WriteData(DataTable tbl)
+        /// <returns>false when a row could not be written; the rows after it are not written.</returns>
+        public bool WriteData(DataTable tbl)
         {
             DataSet ds = new DataSet();
             string sqlCheck = string.Empty;
             DataRow exists = null;
 
-            if (tbl.PrimaryKey == null)
+            if (tbl.PrimaryKey.Length == 0)
             {
                 throw new DataException("Table must have a primary key defined.");
             }
@@ -1281,20 +1294,22 @@ namespace Empower.Data
             {
                 Console.WriteLine(ex.Message);
                 WriteToLog("Empower.Data", string.Format("WriteData(DataTable): {0}", ex.Message), EventLogEntryType.Error);
+                return false;
             }
             finally
             {
                 thisConnection.Close();
             }
+            return true;
         }//end public void WriteData( DataTable tbl )
 
-        public void WriteData(DataTable tbl, bool insert_only)
+        public bool WriteData(DataTable tbl, bool insert_only)
         {
             DataSet ds = new DataSet();
             DataRow exists = null;
             string sqlCheck = string.Empty;
 
-            if (tbl.PrimaryKey == null)
+            if (tbl.PrimaryKey.Length == 0)
             {
                 throw new DataException("Table must have a primary key defined.");
             }
@@ -1366,23 +1381,27 @@ namespace Empower.Data
             {
                 Console.WriteLine(ex.Message);
                 WriteToLog("Empower.Data", string.Format("WriteData(DataTable, bool): {0}", ex.Message), EventLogEntryType.Error);
+                return false;
             }
             finally
             {
                 thisConnection.Close();
             }
+            return true;
         }//end public void WriteData( DataTable tbl )
 
         /// <summary>
         /// Writes a complete DataSet to the database.
         /// </summary>
         /// <param name="ds">DataSet to write to database.</param>
-        public void WriteData(DataSet ds)
+        public bool WriteData(DataSet ds)
         {
+            bool written = true;
             foreach (DataTable tbl in ds.Tables)
             {
-                this.WriteData(tbl);
+                written &= this.WriteData(tbl);
             }
+            return written;
         }
 
         #endregion write data
@@ -1448,7 +1467,7 @@ namespace Empower.Data
                         switch (col.DataType.Name)
                         {
                             case "String":
-                                strValues += string.Format("'{0}', ", ((string)row[col]).Replace("'", "''").Trim());
+                                strValues += string.Format("'{0}', ", this.QuoteText((string)row[col]).Trim());
                                 break;
                             case "Boolean":
                                 strValues += string.Format("{0}, ", ConvertBooleanToSqlString((bool)row[col]));
@@ -1525,7 +1544,7 @@ namespace Empower.Data
                             switch (col.DataType.Name)
                             {
                                 case "String":
-                                    setNameValues += string.Format("{0}='{1}', ", col.ColumnName.Trim(), ((string)row[col]).Replace("'", "''").Trim());
+                                    setNameValues += string.Format("{0}='{1}', ", col.ColumnName.Trim(), this.QuoteText((string)row[col]).Trim());
                                     break;
                                 case "Boolean":
                                     setNameValues += string.Format("{0}={1}, ", col.ColumnName.Trim(), ConvertBooleanToSqlString((bool)row[col]));

@@ -105,15 +105,16 @@ namespace Empower.Data {
 										}
 								}
 							} else {
-								// Notes text has line breaks normalized to bare CR; "\n\r" is
+								// Notes text has line breaks normalized to bare CR; "\r\n" is
 								// replaced before single "\n" so a pair does not become two CRs.
 								if (field == "Notes") {
-									string tryFormat = ((string)value).Replace("\n\r", "\r");
+									string tryFormat = ((string)value).Replace("\r\n", "\r");
 									value = tryFormat.Replace("\n", "\r");
 								}
-								// Single quotes are doubled so the value stays inside one string
-								// literal.
-								return string.Format("'{0}'", value.ToString().Replace("'", "''"));
+								// Single quotes are doubled, and for MySQL backslashes too, so the
+								// value stays inside one string literal.
+								string text = value.ToString().Replace("'", "''");
+								return string.Format("'{0}'", engine == DatabaseEngineType.MySQL ? text.Replace("\\", "\\\\") : text);
 							}
 						}
 				}
@@ -207,12 +208,12 @@ namespace Empower.Data {
 			} else {
 				switch (engine) {
 					case DatabaseEngineType.FoxPro: {
-							// The date-only FoxPro and Access forms follow the current culture's
-							// short date, unlike the fixed ISO format used when time is set.
-							return string.Format("{{{0}}}", date.ToShortDateString());
+							// The date-only FoxPro and Access forms are month/day/year, the order
+							// both read, whatever the current culture.
+							return string.Format("{{{0}}}", date.ToString("M/d/yyyy", System.Globalization.CultureInfo.InvariantCulture));
 						}
 					case DatabaseEngineType.MSAccess: {
-							return string.Format("#{0}#", date.ToShortDateString());
+							return string.Format("#{0}#", date.ToString("M/d/yyyy", System.Globalization.CultureInfo.InvariantCulture));
 						}
 					case DatabaseEngineType.MySQL:
 					case DatabaseEngineType.SQL:

@@ -9,8 +9,8 @@ using System.Collections.Generic;
 namespace Empower.Data.Excel {
 	public class DbDataExcel : IDisposable {
 		DatabaseEngineType thisEngine = DatabaseEngineType.Excel;
-		string thisDataPath;
-		string thisDataFile;
+		string thisDataPath = string.Empty;
+		string thisDataFile = string.Empty;
 		string thisConnectionString = string.Empty;
 		DbConnection thisConnection;
 		DbCommand thisCommand;
@@ -74,8 +74,7 @@ namespace Empower.Data.Excel {
 		/// </summary>
 		public string DataFile {
 			get { return thisDataFile; }
-			// Setting the file rebuilds the connection and command; the old ones are replaced
-			// without being disposed.
+			// Setting the file rebuilds the connection and command; the old ones are disposed.
 			set {
 				thisDataFile = value;
 				CreateConnAndComm();
@@ -137,7 +136,7 @@ namespace Empower.Data.Excel {
 							try {
 								// Second attempt reads the default first sheet, aliased to the
 								// file name.
-								thisCommand.CommandText = string.Format("SELECT * FROM [Sheet1$] AS {0}", System.IO.Path.GetFileNameWithoutExtension(thisDataFile));
+								thisCommand.CommandText = string.Format("SELECT * FROM [Sheet1$] AS [{0}]", System.IO.Path.GetFileNameWithoutExtension(thisDataFile));
 								SetAdapter();
 								thisAdapter.Fill(ToReturn);
 								ToReturn.Tables["Table"].TableName = System.IO.Path.GetFileNameWithoutExtension(thisDataFile);
@@ -147,7 +146,7 @@ namespace Empower.Data.Excel {
 									// Last attempt reads the sheet named "Export Worksheet"; an
 									// OleDbException here is not caught by the outer handler and
 									// leaves this method.
-									thisCommand.CommandText = string.Format("SELECT * FROM [Export Worksheet$] AS {0}", System.IO.Path.GetFileNameWithoutExtension(thisDataFile));
+									thisCommand.CommandText = string.Format("SELECT * FROM [Export Worksheet$] AS [{0}]", System.IO.Path.GetFileNameWithoutExtension(thisDataFile));
 									SetAdapter();
 									thisAdapter.Fill(ToReturn);
 									ToReturn.Tables["Table"].TableName = System.IO.Path.GetFileNameWithoutExtension(thisDataFile);
@@ -395,6 +394,7 @@ namespace Empower.Data.Excel {
 			thisConnectionString = string.Format("Provider=Microsoft.Jet.OLEDB.4.0;Data Source={0};Extended Properties=\"Excel 8.0;HDR=Yes;IMEX=0\";", System.IO.Path.Combine(thisDataPath, thisDataFile));
 		}
 		void CreateConnAndComm() {
+			Dispose();
 			CreateConnectionString();
 			thisConnection = new OleDbConnection(thisConnectionString);
 			thisCommand = new OleDbCommand(string.Empty, (OleDbConnection)thisConnection);
