@@ -35,9 +35,9 @@ namespace Empower.Tests
             return line;
         }
 
-        private static string QuikStorLine(string action, string code, string date = "20301231")
+        private static string QuikStorLine(string action, string code, string date = "20301231", string name = "Ann Lee")
         {
-            return Columns("1", 1, action, 1, "A12", 10, code, 30, date, 8, "Ann Lee", -30, "1", 3, "2", 3) + new string(' ', 115);
+            return Columns("1", 1, action, 1, "A12", 10, code, 30, date, 8, name, -30, "1", 3, "2", 3) + new string(' ', 115);
         }
 
         [Fact]
@@ -46,7 +46,9 @@ namespace Empower.Tests
             using (var folder = new TempFolder())
             {
                 var gate = new QuikStor(folder.Path);
-                gate.AddEntry(Tenant());
+                var unnamed = Tenant("1234", null);
+                unnamed.FirstName = null;
+                gate.AddEntry(unnamed);
                 gate.RemoveEntry(Tenant());
                 gate.UpdateEntry(Tenant("5678", "1234"));
                 var denied = Tenant();
@@ -55,7 +57,7 @@ namespace Empower.Tests
 
                 Assert.Equal(new[]
                 {
-                    QuikStorLine("A", "1234"),
+                    QuikStorLine("A", "1234", name: " Lee"),
                     QuikStorLine("D", "1234"),
                     QuikStorLine("D", "1234"), QuikStorLine("A", "5678"),
                     QuikStorLine("A", "1234", "20000101")
@@ -69,14 +71,17 @@ namespace Empower.Tests
             using (var folder = new TempFolder())
             {
                 var gate = new SecuraKey(folder.Path);
-                gate.AddEntry(Tenant());
+                var business = Tenant();
+                business.IsBusiness = true;
+                business.BusinessName = null;
+                gate.AddEntry(business);
                 gate.RemoveEntry(Tenant());
                 gate.UpdateEntry(Tenant("5678", "1234"));
                 gate.ResetAllEntries(new[] { Tenant("", "1234") });
 
                 Assert.Equal(new[]
                 {
-                    QuikStorLine("D", "1234"), QuikStorLine("A", "1234"),
+                    QuikStorLine("D", "1234", name: ""), QuikStorLine("A", "1234", name: ""),
                     QuikStorLine("D", "1234"),
                     QuikStorLine("D", "1234"), QuikStorLine("A", "5678"),
                     QuikStorLine("D", "1234")
@@ -99,7 +104,7 @@ namespace Empower.Tests
                 vacant.Status = GateAccess.Vacant;
                 var business = Tenant("42");
                 business.IsBusiness = true;
-                business.BusinessName = "Northwind Storage Partners Limited";
+                business.BusinessName = "Northwind Storage, Partners Limited";
                 business.TimeZone = null;
                 gate.ResetAllEntries(new[] { vacant, business, Tenant() });
 
@@ -114,9 +119,9 @@ namespace Empower.Tests
             }
         }
 
-        private static string DemcoLine(string level, string code, string unit = "A12")
+        private static string DemcoLine(string level, string code, string name = "Lee")
         {
-            return Columns(" ", 1, unit, 10, level, 1, "    ", 4, code, 10, "1", 2, "  ", 2, "2359", 4, " ", 1, " ", 1, "Lee", -30, " ", 1);
+            return Columns(" ", 1, "A12", 10, level, 1, "    ", 4, code, 10, "1", 2, "  ", 2, "2359", 4, " ", 1, " ", 1, name, -30, " ", 1);
         }
 
         [Fact]
@@ -126,7 +131,9 @@ namespace Empower.Tests
             {
                 var gate = new Demco(folder.Path);
                 gate.AddEntry(Tenant(""));
-                gate.AddEntry(Tenant());
+                var unnamed = Tenant();
+                unnamed.LastName = null;
+                gate.AddEntry(unnamed);
                 gate.RemoveEntry(Tenant());
                 var denied = Tenant("5678");
                 denied.Status = GateAccess.Deny;
@@ -137,7 +144,7 @@ namespace Empower.Tests
 
                 Assert.Equal(new[]
                 {
-                    DemcoLine("R", "1234"),
+                    DemcoLine("R", "1234", ""),
                     DemcoLine("V", "1234"),
                     DemcoLine("D", "5678"),
                     DemcoLine("R", "1111"), DemcoLine("R", "2222"), DemcoLine("R", "2222")
@@ -157,9 +164,11 @@ namespace Empower.Tests
             using (var folder = new TempFolder())
             {
                 var gate = new DigiGate(folder.Path);
-                gate.AddEntry(Tenant());
+                var sparse = Tenant();
+                sparse.SocialSecurityNumber = sparse.DriversLicenseNumber = sparse.Size = sparse.PostalCode = null;
+                gate.AddEntry(sparse);
                 gate.RemoveEntry(Tenant());
-                var denied = Tenant("0005678");
+                var denied = Tenant(" 5678 ");
                 denied.Status = GateAccess.Deny;
                 gate.UpdateEntry(denied);
                 var second = Tenant("42");
@@ -172,7 +181,7 @@ namespace Empower.Tests
                 {
                     DigiGateLine("0000001234", "1"),
                     DigiGateLine("0000001234", "0"),
-                    DigiGateLine("0005678", "2"),
+                    DigiGateLine("0000005678", "2"),
                     DigiGateLine("0000001234", "1"), DigiGateLine("0000000042", "4"), DigiGateLine("0000000042", "5")
                 }, folder.Lines("link.fil"));
             }
@@ -211,7 +220,7 @@ namespace Empower.Tests
                 Assert.Equal(new[] { MstcLine("V") }, removed);
                 Assert.Equal(new[] { MstcLine("C", denied: "Y") }, updated);
                 Assert.Equal(new[] { MstcLine("C"), MstcLine("V", code: "00000000077"), MstcLine("M", code: "00000000077") }, File.ReadAllLines(tmp));
-                Assert.Contains("copy C:\\Gate\\nwchang2.tmp C:\\Gate\\nwchang2.dta", folder.Lines("nwchang2.bat"));
+                Assert.Contains(string.Format("copy \"{0}\\nwchang2.tmp\" \"{0}\\nwchang2.dta\"", folder.Path), folder.Lines("nwchang2.bat"));
             }
         }
 
@@ -241,7 +250,7 @@ namespace Empower.Tests
                     "CA".PadRight(130), AxcysLine("MI", "0000000042"),
                     AxcysLine("MI", "0000000077")
                 }, folder.Lines("axcys3.tmp"));
-                Assert.True(File.Exists(Path.Combine(folder.Path, "axcys3.bat")));
+                Assert.Contains(string.Format("copy \"{0}\\axcys3.tmp\" \"{0}\\axcys3.dta\"", folder.Path), folder.Lines("axcys3.bat"));
             }
         }
 
@@ -273,7 +282,7 @@ namespace Empower.Tests
                     WhamLine("1234", "A"),
                     WhamLine("1234", "D", "0"),
                     WhamLine("5678", "C", "2", "L"),
-                    WhamLine("42", "C")
+                    WhamLine("42", "A")
                 }, folder.Lines("genlink.fil"));
             }
         }

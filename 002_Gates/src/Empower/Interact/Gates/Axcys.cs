@@ -113,19 +113,18 @@ namespace Empower.Interact.Gates
                 else
                 {
                     // Business name, or "Last, First" for a person, cut to 32 characters; Ann Lee
-                    // gives "Lee, Ann". A null name part throws, and the caught error yields an
-                    // empty result.
+                    // gives "Lee, Ann". A null name part is taken as empty.
                     username = (info.IsBusiness
-                        ? info.BusinessName.Trim()
-                        : string.Format("{1}, {0}", info.FirstName.Trim(), info.LastName.Trim())).Length >
+                        ? info.BusinessName?.Trim() ?? string.Empty
+                        : string.Format("{1}, {0}", info.FirstName?.Trim(), info.LastName?.Trim())).Length >
                                32
                         ? (info.IsBusiness
-                            ? info.BusinessName.Trim()
-                            : string.Format("{1}, {0}", info.FirstName.Trim(), info.LastName.Trim())).Substring(
+                            ? info.BusinessName?.Trim() ?? string.Empty
+                            : string.Format("{1}, {0}", info.FirstName?.Trim(), info.LastName?.Trim())).Substring(
                                 0, 32)
                         : (info.IsBusiness
-                            ? info.BusinessName.Trim()
-                            : string.Format("{1}, {0}", info.FirstName.Trim(), info.LastName.Trim()));
+                            ? info.BusinessName?.Trim() ?? string.Empty
+                            : string.Format("{1}, {0}", info.FirstName?.Trim(), info.LastName?.Trim()));
                     username = username.Trim();
                     // Both names empty leaves ", " trimmed to ","; the unit name stands in.
                     if (username.Trim() == ",")
@@ -444,16 +443,16 @@ namespace Empower.Interact.Gates
                     if (!File.Exists(FileFolder + ApplicationName))
                     {
                         StreamWriter sw = File.CreateText(FileFolder + ApplicationName);
-                        // The batch paths are fixed to C:\Gate, not taken from FileFolder.
-                        // Deleting the tmp file lets the next WriteEntry start a fresh file.
-                        sw.WriteLine(@"copy C:\Gate\" + FileName + @" C:\Gate\axcys3.dta");
-                        sw.WriteLine(@"del C:\Gate\" + FileName);
+                        // The batch paths are taken from FileFolder. Deleting the tmp file lets
+                        // the next WriteEntry start a fresh file.
+                        sw.WriteLine(string.Format("copy \"{0}\\{1}\" \"{0}\\axcys3.dta\"", FileFolder.TrimEnd('\\'), FileName));
+                        sw.WriteLine(string.Format("del \"{0}\\{1}\"", FileFolder.TrimEnd('\\'), FileName));
                         sw.WriteLine("exit");
                         sw.Flush();
                         sw.Close();
                     }
                     //Launch the application
-                    Process.Start(string.Format(@"{0}//{1}", FileFolder, ApplicationName));
+                    Process.Start(string.Format(@"{0}//{1}", FileFolder, ApplicationName))?.Dispose();
                 }
             }
             catch (Exception ex)

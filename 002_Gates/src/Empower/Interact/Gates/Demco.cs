@@ -136,7 +136,7 @@ namespace Empower.Interact.Gates
             {
                 info.AccessCode = info.AccessCode.Substring(0, 10);
             }
-            if (info.LastName.Trim().Length > 30)
+            if (!string.IsNullOrEmpty(info.LastName) && info.LastName.Trim().Length > 30)
             {
                 info.LastName = info.LastName.Substring(0, 30);
             }
@@ -162,7 +162,7 @@ namespace Empower.Interact.Gates
             // "      1234" branches are not reached and the code is always written with four
             // spaces in front of it.
             return string.Format(entryFormat, new object[]{ " ", info.UnitName.Trim(), accessLevel, string.IsNullOrEmpty(info.AccessCode) ? "0000" : "    ", string.IsNullOrEmpty(info.AccessCode) ? "      1234": info.AccessCode, info.TimeZone.Trim(),
-                "  ", "2359", " ", " ", info.LastName.Trim(), " "});
+                "  ", "2359", " ", " ", info.LastName?.Trim(), " "});
         }
 
 
@@ -173,7 +173,7 @@ namespace Empower.Interact.Gates
             {
 
                 Log(string.Format("{0}\\{1}", FileFolder, message));
-                System.Diagnostics.Process.Start(string.Format("{0}\\{1}", FileFolder, message));
+                System.Diagnostics.Process.Start(string.Format("{0}\\{1}", FileFolder, message))?.Dispose();
             }
             catch (Exception exception)
             {

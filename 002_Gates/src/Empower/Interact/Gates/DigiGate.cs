@@ -58,10 +58,10 @@ namespace Empower.Interact.Gates
                 // for "C:\digi" the argument is "C:\".
                 if (FileFolder.Contains(":"))
                 {
-                    System.Diagnostics.Process.Start(string.Format("{0}\\{1}", FileFolder, message), string.Format("{0}:\\", FileFolder.Substring(FileFolder.IndexOf(':') - 1, 1)));
+                    System.Diagnostics.Process.Start(string.Format("{0}\\{1}", FileFolder, message), string.Format("{0}:\\", FileFolder.Substring(FileFolder.IndexOf(':') - 1, 1)))?.Dispose();
                 }
                 else
-                    System.Diagnostics.Process.Start(string.Format("{0}\\{1}", FileFolder, message));
+                    System.Diagnostics.Process.Start(string.Format("{0}\\{1}", FileFolder, message))?.Dispose();
             }
             catch (Exception exception)
             {
@@ -107,6 +107,7 @@ namespace Empower.Interact.Gates
 
         public override void UpdateEntry(_GateInfo info)
         {
+            this.FormatInfo(ref info);
             StringBuilder stringBuilder = new StringBuilder();
             stringBuilder.Append(this.GetEntryString(ref info, GateAction.Update));
             if ((info.AllowedAccess != null) && (info.AllowedAccess.Length > 0))
@@ -202,53 +203,51 @@ namespace Empower.Interact.Gates
         public override string GetEntryString(ref _GateInfo info, GateAction action)
         {
             string entryString = "{0,6}{1,10}{2,-19}{3,-19}{4,-19}{5,-29}{6,-19}{7,2}{8,-10}{9,-13}{10,-13}{11,-11}{12,-11}{13,-13}{14,-12}{15,-7}{16,2}{17,-10}{18,-4}{19,1}{20,2}{21,-4}";
-            // UnitName, AccessCode and the other strings are read without null checks, so a null
-            // value here throws before the later null guards are reached.
-            if (info.UnitName.Length > 6)
+            if (info.UnitName?.Length > 6)
             {
                 info.UnitName = info.UnitName.Substring(0, 6);
             }
-            if (info.AccessCode.Length > 10)
+            if (info.AccessCode?.Length > 10)
             {
                 info.AccessCode = info.AccessCode.Substring(0, 10);
             }
-            if (info.FirstName.Length > 19)
+            if (info.FirstName?.Length > 19)
             {
                 info.FirstName = info.FirstName.Substring(0, 19);
             }
-            if (info.LastName.Length > 19)
+            if (info.LastName?.Length > 19)
             {
                 info.LastName = info.LastName.Substring(0, 19);
             }
-            if (info.AddrLine1.Length > 29)
+            if (info.AddrLine1?.Length > 29)
             {
                 info.AddrLine1 = info.AddrLine1.Substring(0, 29);
             }
-            if (info.City.Length > 19)
+            if (info.City?.Length > 19)
             {
                 info.City = info.City.Substring(0, 19);
             }
-            if (info.Region.Length > 2)
+            if (info.Region?.Length > 2)
             {
                 info.Region = info.Region.Substring(0, 2);
             }
-            if (info.Size.Length > 7)
+            if (info.Size?.Length > 7)
             {
                 info.Size = info.Size.Substring(0, 7);
             }
-            if (info.PostalCode.Length > 10)
+            if (info.PostalCode?.Length > 10)
             {
                 info.PostalCode = info.PostalCode.Substring(0, 10);
             }
-            if (info.SocialSecurityNumber.Length > 11)
+            if (info.SocialSecurityNumber?.Length > 11)
             {
                 info.SocialSecurityNumber = info.SocialSecurityNumber.Substring(0, 11);
             }
-            if (info.DriversLicenseNumber.Length > 11)
+            if (info.DriversLicenseNumber?.Length > 11)
             {
                 info.DriversLicenseNumber = info.DriversLicenseNumber.Substring(0, 11);
             }
-            if (info.LeaseNumber.Length > 10)
+            if (info.LeaseNumber?.Length > 10)
             {
                 info.LeaseNumber = info.LeaseNumber.Substring(0, 10);
             }
@@ -318,12 +317,12 @@ namespace Empower.Interact.Gates
                 info.AccessCode == null ? string.Empty : info.AccessCode.Trim(),
                 info.LastName == null ? string.Empty : info.LastName.Trim(),
                 info.FirstName == null ? string.Empty : info.FirstName.Trim(),
-                (info.IsBusiness ? info.BusinessName.Trim() : string.Format("{0} {1}",info.FirstName.Trim(), info.LastName.Trim())).Length > 19 ?
-                    (info.IsBusiness ? info.BusinessName.Trim() : string.Format("{0} {1}", info.FirstName.Trim(), info.LastName.Trim())).Substring(0, 19) :
-                    (info.IsBusiness ? info.BusinessName.Trim() : string.Format("{0} {1}", info.FirstName.Trim(), info.LastName.Trim())),
-                (string.IsNullOrEmpty(info.AddrLine2) ? info.AddrLine1.Trim() : string.Format("{0}, {1}", info.AddrLine1.Trim(), info.AddrLine2.Trim())).Length > 29 ?
-                    (string.IsNullOrEmpty(info.AddrLine2) ? info.AddrLine1.Trim() : string.Format("{0}, {1}", info.AddrLine1.Trim(), info.AddrLine2.Trim())).Substring(0, 29) :
-                    string.IsNullOrEmpty(info.AddrLine2) ? info.AddrLine1.Trim() : string.Format("{0}, {1}", info.AddrLine1.Trim(), info.AddrLine2.Trim()),
+                (info.IsBusiness ? info.BusinessName?.Trim() ?? string.Empty : string.Format("{0} {1}",info.FirstName?.Trim(), info.LastName?.Trim())).Length > 19 ?
+                    (info.IsBusiness ? info.BusinessName?.Trim() ?? string.Empty : string.Format("{0} {1}", info.FirstName?.Trim(), info.LastName?.Trim())).Substring(0, 19) :
+                    (info.IsBusiness ? info.BusinessName?.Trim() ?? string.Empty : string.Format("{0} {1}", info.FirstName?.Trim(), info.LastName?.Trim())),
+                (string.IsNullOrEmpty(info.AddrLine2) ? info.AddrLine1?.Trim() ?? string.Empty : string.Format("{0}, {1}", info.AddrLine1?.Trim(), info.AddrLine2.Trim())).Length > 29 ?
+                    (string.IsNullOrEmpty(info.AddrLine2) ? info.AddrLine1?.Trim() ?? string.Empty : string.Format("{0}, {1}", info.AddrLine1?.Trim(), info.AddrLine2.Trim())).Substring(0, 29) :
+                    string.IsNullOrEmpty(info.AddrLine2) ? info.AddrLine1?.Trim() ?? string.Empty : string.Format("{0}, {1}", info.AddrLine1?.Trim(), info.AddrLine2.Trim()),
                 info.City == null ? string.Empty : info.City.Trim(),
                 info.Region == null ? string.Empty : info.Region.Trim(),
                 info.PostalCode == null ? string.Empty : info.PostalCode.Trim(),
@@ -350,7 +349,7 @@ namespace Empower.Interact.Gates
         /// </summary>
         public override bool FormatInfo(ref _GateInfo info)
         {
-            if (info.UnitName.Length > 6)
+            if (info.UnitName?.Length > 6)
             {
                 info.UnitName = info.UnitName.Substring(0, 6);
             }

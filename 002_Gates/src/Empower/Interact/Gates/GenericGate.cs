@@ -60,7 +60,7 @@ namespace Empower.Interact.Gates
                 if (!string.IsNullOrEmpty(ApplicationName))
                 {
                     Log(string.Format("{0}\\{1}", FileFolder, ApplicationName));
-                    System.Diagnostics.Process.Start(string.Format("{0}\\{1}", FileFolder, ApplicationName));
+                    System.Diagnostics.Process.Start(string.Format("{0}\\{1}", FileFolder, ApplicationName))?.Dispose();
                 }
             }
             catch (Exception exception)

@@ -126,7 +126,7 @@ namespace Empower.Interact.Gates
                 string Unit_Number = (info.UnitName == null ? string.Empty : (info.UnitName.Length > 11 ? info.UnitName.Substring(0, 11) : info.UnitName));
                 // Name is the business name or "Last, First", cut to 32 characters. For example,
                 // FirstName "Ann" and LastName "Lee" give "Lee, Ann".
-                string User_Name = ((info.IsBusiness ? info.BusinessName.Trim() : string.Format("{1}, {0}", info.FirstName.Trim(), info.LastName.Trim())).Length > 32 ? (info.IsBusiness ? info.BusinessName.Trim() : string.Format("{1}, {0}", info.FirstName.Trim(), info.LastName.Trim())).Substring(0, 32) : (info.IsBusiness ? info.BusinessName.Trim() : string.Format("{1}, {0}", info.FirstName.Trim(), info.LastName.Trim()))); 
+                string User_Name = ((info.IsBusiness ? info.BusinessName?.Trim() ?? string.Empty : string.Format("{1}, {0}", info.FirstName?.Trim(), info.LastName?.Trim())).Length > 32 ? (info.IsBusiness ? info.BusinessName?.Trim() ?? string.Empty : string.Format("{1}, {0}", info.FirstName?.Trim(), info.LastName?.Trim())).Substring(0, 32) : (info.IsBusiness ? info.BusinessName?.Trim() ?? string.Empty : string.Format("{1}, {0}", info.FirstName?.Trim(), info.LastName?.Trim()))); 
 
                  // With both names empty the format yields ", ". That trims to "," and is sent as
                  // a blank name instead.
@@ -213,13 +213,13 @@ namespace Empower.Interact.Gates
                     if (!File.Exists(FileFolder + ApplicationName))
                     {
                         var fStream = System.IO.File.CreateText(FileFolder + ApplicationName);
-                        fStream.WriteLine("copy C:\\Gate\\nwchang2.tmp C:\\Gate\\nwchang2.dta");
-                        fStream.WriteLine("del C:\\Gate\\nwchang2.tmp");
+                        fStream.WriteLine(string.Format("copy \"{0}\\{1}\" \"{0}\\nwchang2.dta\"", FileFolder.TrimEnd('\\'), FileName));
+                        fStream.WriteLine(string.Format("del \"{0}\\{1}\"", FileFolder.TrimEnd('\\'), FileName));
                         fStream.WriteLine("exit");
                         fStream.Flush();
                         fStream.Close();
                     }
-                    Process.Start(string.Format("{0}//{1}", FileFolder, ApplicationName));
+                    Process.Start(string.Format("{0}//{1}", FileFolder, ApplicationName))?.Dispose();
                 }
             }
             catch (Exception ex)

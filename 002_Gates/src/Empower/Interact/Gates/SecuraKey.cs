@@ -45,8 +45,8 @@ namespace Empower.Interact.Gates {
 
         /// <summary>
         /// Returns a delete line, an add line, both joined by a newline, or an empty string. A null
-        /// UnitName, AccessCode or AccessCodeOld throws, and the catch returns an empty string,
-        /// which WriteEntry skips.
+        /// code or name is taken as empty; an error is logged and gives an empty string, which
+        /// WriteEntry skips.
         /// </summary>
         public override string GetEntryString(ref _GateInfo info, GateAction action) {
             try {
@@ -56,11 +56,11 @@ namespace Empower.Interact.Gates {
                     info.UnitName = info.UnitName.Substring(0, 10);
                 }
 
-                if (info.AccessCode.Length > 30) {
+                if (info.AccessCode?.Length > 30) {
                     info.AccessCode = info.AccessCode.Substring(0, 30);
                 }
 
-                if (info.AccessCodeOld.Length > 30) {
+                if (info.AccessCodeOld?.Length > 30) {
                     info.AccessCodeOld = info.AccessCodeOld.Substring(0, 30);
                 }
 
@@ -91,9 +91,9 @@ namespace Empower.Interact.Gates {
 
                 string sName = string.Empty;
                 if (info.IsBusiness)
-                    sName = info.BusinessName;
+                    sName = info.BusinessName ?? string.Empty;
                 else
-                    sName = string.Format("{0} {1}", info.FirstName.Trim(), info.LastName.Trim());
+                    sName = string.Format("{0} {1}", info.FirstName?.Trim(), info.LastName?.Trim());
 
                 if (sName.Length > 30)
                 {

@@ -74,17 +74,18 @@ namespace Empower.Interact.Gates
             {
                 case GateAction.Add:
                 case GateAction.Update:
-                    // Comma-separated line starting with "S". The name is "First Last" or the
-                    // business name, trimmed and cut to 28 characters. A denied entry gets "0" and
+                    // Comma-separated line starting with "S"; commas are dropped from the values. The
+                    // name is "First Last" or the business name, trimmed and cut to 28 characters.
+                    // A denied entry gets "0" and
                     // an allowed one "1". A null time zone becomes "2", which the field comment
                     // gives as leasee admin.
                     formatString = string.Format("S,{0},{1},{2},{3},{4}", 
                         // Gate code
-                        (info.AccessCode == null ? string.Empty : info.AccessCode.Trim()), 
+                        (info.AccessCode == null ? string.Empty : info.AccessCode.Trim().Replace(",", string.Empty)), 
                         // Name
-                        ((info.IsBusiness ? info.BusinessName : string.Format("{0} {1}", info.FirstName, info.LastName)).Trim().Length > 28 ? (info.IsBusiness ? info.BusinessName : string.Format("{0} {1}", info.FirstName, info.LastName)).Trim().Substring(0, 28) : (info.IsBusiness ? info.BusinessName : string.Format("{0} {1}", info.FirstName, info.LastName)).Trim()),
+                        ((info.IsBusiness ? info.BusinessName ?? string.Empty : string.Format("{0} {1}", info.FirstName, info.LastName)).Replace(",", string.Empty).Trim().Length > 28 ? (info.IsBusiness ? info.BusinessName ?? string.Empty : string.Format("{0} {1}", info.FirstName, info.LastName)).Replace(",", string.Empty).Trim().Substring(0, 28) : (info.IsBusiness ? info.BusinessName ?? string.Empty : string.Format("{0} {1}", info.FirstName, info.LastName)).Replace(",", string.Empty).Trim()),
                         // Unit name
-                        (info.UnitName == null ? string.Empty : info.UnitName.Trim()), 
+                        (info.UnitName == null ? string.Empty : info.UnitName.Trim().Replace(",", string.Empty)), 
                         // Denied access (1 = allow, 0 = deny)
                         (info.DenyAccess == true ? "0" : "1"),
                         // Time zone (0 = no limit, 2 = leasee admin)
@@ -94,7 +95,7 @@ namespace Empower.Interact.Gates
                     // A vacancy line uses code 0 and the name VACANT. It depends only on UnitName.
                     formatString = string.Format("S,0,VACANT,{0}", 
                         // Delete access for unit 
-                        info.UnitName);
+                        info.UnitName?.Replace(",", string.Empty));
                     break;
                 // Reset has no line of its own, and unknown actions also yield empty text.
                 case GateAction.ResetAll:

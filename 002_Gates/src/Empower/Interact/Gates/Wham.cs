@@ -211,6 +211,7 @@ namespace Empower.Interact.Gates
                         WindowStyle = ProcessWindowStyle.Minimized,
                     };
                     process.Start();
+                    process.Dispose();
                 }              
             }
             catch (Exception e) {
@@ -270,7 +271,7 @@ namespace Empower.Interact.Gates
                             builder.Append(Environment.NewLine);
                         }
                         // Fill entry to be written to file
-                        builder.Append(GetEntryString(ref _info, GateAction.Update));
+                        builder.Append(GetEntryString(ref _info, GateAction.ResetAll));
                     }
                 }
             }
@@ -345,9 +346,8 @@ namespace Empower.Interact.Gates
 
             public void SetCustomerName(bool IsBusiness, string FirstName, string LastName, string BusinessName)
             {
-                // A person is written as "Last, First". A null FirstName or LastName throws here,
-                // and so does a null BusinessName on the Replace calls.
-                this.CustomerName = IsBusiness ? BusinessName : string.Format("{0}, {1}", LastName.Trim(), FirstName.Trim());
+                // A person is written as "Last, First"; a null name part is taken as empty.
+                this.CustomerName = IsBusiness ? BusinessName ?? string.Empty : string.Format("{0}, {1}", LastName?.Trim(), FirstName?.Trim());
                 // Replacing not strictly necessary, but keeping it for compatibility with what is supposedly expected
                 // by the IT. The old version of Wham programming wipes out the filename if it found the doublequote character in the line.
                 CustomerName = CustomerName.Replace("'", "");
