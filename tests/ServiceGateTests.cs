@@ -73,9 +73,10 @@ namespace Empower.Tests
                     QuikStorEntry("D", "A2", "2222"), QuikStorEntry("A", "A2", "3333"),
                     QuikStorEntry("D", "B1", "4444")
                 }, Entries(folder, "qslink.fil", 42));
-                // Only the command of another type is still pending.
+                // Only the command of another type and the one whose contract the server does not
+                // know are still pending.
                 var ra = Service1.RegistrationAuthorization;
-                Assert.Equal(new[] { "c0000000-0000-0000-0000-000000000003" },
+                Assert.Equal(new[] { "c0000000-0000-0000-0000-000000000003", "c0000000-0000-0000-0000-000000000005" },
                     Service1.cyvadexClient.GetCommands(Facility, ra).Select(c => c.CommandId.ToString()));
                 Assert.Empty(Service1.cyvadexClient.GetCommands(Alternate, ra));
             }
@@ -97,6 +98,24 @@ namespace Empower.Tests
                 Assert.Equal("5x10", lines[3].Substring(206, 7).Trim());
                 Assert.EndsWith("1  0050", lines[3]);
                 Assert.EndsWith("1  0200", lines[4]);
+            }
+        }
+
+        [Fact]
+        public void GateReset_LeavesTheGateAloneWithoutTheContractsGateInfo()
+        {
+            using (var folder = new TempFolder())
+            {
+                string data = Path.Combine(folder.Path, "no-contracts.json");
+                File.WriteAllText(data, "[{ \"Id\": \"" + Facility + "\", \"Contracts\": null, \"Units\": [ { \"Name\": \"A10\", \"Status\": \"Available\", \"Size\": { \"Description\": \"5x10\" } } ] }]");
+                using (var server = new StandIn(data))
+                {
+                    Register(server, GenericGate.GateByType(folder.Path, GateSystem.DigiGate700Server));
+
+                    new Service1().ProcessGateReset(Facility);
+
+                    Assert.False(File.Exists(Path.Combine(folder.Path, "link.fil")));
+                }
             }
         }
 

@@ -12,5 +12,9 @@ namespace FenmeMex
         public Guid BackgroundGateCommandId { get; set; }
         public Guid BackgroundGateLocationId { get; set; }
         public Guid BackgroupGateContractId { get; set; }
+        /// <summary>
+        /// Set by the worker when the gate took the command.
+        /// </summary>
+        public bool Processed { get; set; }
     }
 }

@@ -49,10 +49,12 @@ namespace FenmeMex
         private static System.Timers.Timer _gateResetTimer;
         private static System.Timers.Timer _timer;
         private static IGateInteract Gate;
+        private static readonly object logLock = new object();
+        private static readonly object pollingLock = new object();
         public static List<System.Guid> AlternateGateLocations { get; set; }
         /// <summary>
-        /// This list is filled by the polling thread and drained by the background worker. The
-        /// completion handler clears it after reporting finished commands.
+        /// This list is filled by the polling thread and drained by the background worker; both
+        /// lock it. The completion handler takes off the entries the worker ran.
         /// </summary>
         public static List<BackGroundGate> _backgroundGateObjects { get; set; }
         public static SyneToClient cyvadexClient { get; set; }
@@ -223,7 +225,7 @@ namespace FenmeMex
                                             BackgroupGateContractId = new Guid(param.Split(separatorEqual)[1])
                                         };
                 
-                                        _backgroundGateObjects.Add(workerObject);
+                                        QueueGateCommand(workerObject);
                                     }
                                 }
                             }
@@ -313,7 +315,7 @@ namespace FenmeMex
                                                                 BackgroupGateContractId = new Guid(param.Split(separatorEqual)[1])
                                                             };
                     
-                                                            _backgroundGateObjects.Add(workerObject);
+                                                            QueueGateCommand(workerObject);
                                                         }
                                                     }
     
@@ -339,6 +341,22 @@ namespace FenmeMex
             }
         }
     
+        /// <summary>
+        /// Queues an entry for the worker unless the same command and contract is already queued,
+        /// as it is while the worker runs it and the server still lists it as pending.
+        /// </summary>
+        private static void QueueGateCommand(BackGroundGate workerObject)
+        {
+            lock (_backgroundGateObjects)
+            {
+                if (!_backgroundGateObjects.Any(b => b.BackgroundGateCommandId == workerObject.BackgroundGateCommandId
+                    && b.BackgroupGateContractId == workerObject.BackgroupGateContractId))
+                {
+                    _backgroundGateObjects.Add(workerObject);
+                }
+            }
+        }
+
         /// <summary>
         /// The gate list combines the server's contract gate info for the location with an Allowed
         /// entry for each unit that is not rented, and replaces all entries on the controller.
@@ -375,7 +393,12 @@ namespace FenmeMex
                         
                         gateInfoList.AddRange(gateInfoReturn.GateInfoList);
                     }
-                    else Log("Error retrieving gates from system: " + gateInfoReturn?.ErrorDescription[0]);
+                    else
+                    {
+                        // Without the contracts' gate info a reset would leave only the open units.
+                        Log("Error retrieving gates from system: " + gateInfoReturn?.ErrorDescription?.FirstOrDefault());
+                        return;
+                    }
                     
                     if (RegistrationAuthorization.FacilityId != System.Guid.Empty && Gate != null && Gate.Gate != GateSystem.None)
                     {
@@ -465,13 +488,11 @@ namespace FenmeMex
                     // the timers never run.
                     Environment.Exit(0);
                 }
-                if (RegistrationAuthorization == null)
+                if (Gate == null)
                 {
                     Log("Error: no gate system was retrieved from the reg file (IGateInteract=null).  Closing service.");
                     Environment.Exit(0);
                 }
-                // Gate is set during SetupRegistration. If it is null here, this line throws into
-                // the catch, and the service keeps running without timers.
                 if (Gate.Gate == GateSystem.None)
                 {
                     Log("Error: The reg file's gate system is set to \"None\".  Either uninstall the gate services or set the gate system in the reg file.  Closing service.");
@@ -487,8 +508,9 @@ namespace FenmeMex
                 cyvadexClient = new SyneToClient();
                 cyvadexClient.Endpoint.Address = new EndpointAddress(RegistrationAuthorization.PrimaryService);
     
-                // Perform gate reset for the reset timer
-                GateReset();
+                // Perform the first gate reset on a pool thread, so the start does not wait for its
+                // calls to the services
+                ThreadPool.QueueUserWorkItem(state => GateReset());
     
     
                 // Start timer for main program loop
@@ -606,10 +628,13 @@ namespace FenmeMex
             {
                 var time = DateTime.Now;
     
-                using (IO.StreamWriter streamWriter = new IO.StreamWriter(folderLocation + "GateService.log", true))
-                    streamWriter.WriteLine(time.ToString() + " " + content);
-                using (IO.StreamWriter streamWriter = new IO.StreamWriter(folderLocation + "StorageCommanderSoftware.log", true))
-                    streamWriter.WriteLine(time.ToString() + " " + content);
+                lock (logLock)
+                {
+                    using (IO.StreamWriter streamWriter = new IO.StreamWriter(folderLocation + "GateService.log", true))
+                        streamWriter.WriteLine(time.ToString() + " " + content);
+                    using (IO.StreamWriter streamWriter = new IO.StreamWriter(folderLocation + "StorageCommanderSoftware.log", true))
+                        streamWriter.WriteLine(time.ToString() + " " + content);
+                }
             }
         }
         /// <summary>
@@ -862,10 +887,15 @@ namespace FenmeMex
         #region Private Methods
         
         /// <summary>
-        /// This is the timer tick handler. Each tick runs a full polling pass.
+        /// This is the timer tick handler. Each tick runs a full polling pass, unless the previous
+        /// pass is still running.
         /// </summary>
         private void CheckGates(object sender, System.Timers.ElapsedEventArgs e)
         {
+            if (!Monitor.TryEnter(pollingLock))
+            {
+                return;
+            }
             try
             {
                 ProcessAnyPendingGateCommands();
@@ -873,6 +903,10 @@ namespace FenmeMex
             catch (Exception ex)
             {
                 Log(ex.ToString());
+            }
+            finally
+            {
+                Monitor.Exit(pollingLock);
             }
         }
     
@@ -913,14 +947,20 @@ namespace FenmeMex
         }
         
         /// <summary>
-        /// This runs on the worker thread. Each queued entry has its contract's gate info fetched
-        /// and its command passed to the controller.
+        /// This runs on the worker thread. Each entry queued when it starts has its contract's gate
+        /// info fetched and its command passed to the controller.
         /// </summary>
         private void WorkerGate_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
+            BackGroundGate[] queued;
+            lock (_backgroundGateObjects)
+            {
+                queued = _backgroundGateObjects.ToArray();
+            }
+            e.Result = queued;
             try
             {
-                foreach(var backgroundGateCommand in _backgroundGateObjects)
+                foreach(var backgroundGateCommand in queued)
                 {
                     if (RegistrationAuthorization.FacilityId == backgroundGateCommand.BackgroundGateLocationId
                         || IsAlternateGateLocation(backgroundGateCommand.BackgroundGateLocationId))
@@ -945,9 +985,8 @@ namespace FenmeMex
                                     catch (Exception ex)
                                     {
                                         Log(ex.ToString());
-                                        // Returning here skips the remaining queued entries, but
-                                        // the completion handler still reports all matching
-                                        // commands as complete.
+                                        // Returning here skips the remaining queued entries; the
+                                        // completion handler reports only those that ran.
                                         return;
                                     }
                                 }
@@ -978,7 +1017,7 @@ namespace FenmeMex
                                     }
                                 }
                                 // Process Command
-                                Gate.ProcessCommand(gateInfo, backgroundGateCommand.BackgroundGateCommand);
+                                backgroundGateCommand.Processed = Gate.ProcessCommand(gateInfo, backgroundGateCommand.BackgroundGateCommand);
                             }
                         }
                     }
@@ -992,27 +1031,29 @@ namespace FenmeMex
     
     
         /// <summary>
-        /// Command ids are reported as completed for every entry whose location still matches and
-        /// whose gate is configured, whatever ProcessCommand did with it. A command with several
-        /// contracts adds its id once per entry.
+        /// Command ids are reported as completed for every entry the gate took whose location still
+        /// matches and whose gate is configured; a command with several contracts only when the
+        /// gate took them all, and then its id once per entry.
         /// </summary>
         private void WorkerGate_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             try
             {
                 List<Guid> completedCommands = new List<Guid>();
+                var queued = (BackGroundGate[])e.Result;
     
-                foreach (var backgroundGateCommand in _backgroundGateObjects)
+                foreach (var backgroundGateCommand in queued)
                 {
                     if (RegistrationAuthorization.FacilityId == backgroundGateCommand.BackgroundGateLocationId
                         || IsAlternateGateLocation(backgroundGateCommand.BackgroundGateLocationId))
                     {
-                        if (Gate != null && Gate.Gate != GateSystem.None)
+                        if (backgroundGateCommand.Processed && Gate != null && Gate.Gate != GateSystem.None)
                         {
                             completedCommands.Add(backgroundGateCommand.BackgroundGateCommandId);
                         }
                     }
                 }
+                completedCommands.RemoveAll(id => queued.Any(b => b.BackgroundGateCommandId == id && !b.Processed));
                 if(completedCommands.Count > 0)
                 {
                     Response response = cyvadexClient.CompleteCommands( completedCommands.ToArray(), RegistrationAuthorization );
@@ -1031,9 +1072,12 @@ namespace FenmeMex
                     else Log("Error: the response for completing the commands was null. Response unknown.");
                 }
     
-                // The queue is cleared even when reporting failed, so those commands are not
-                // retried from this list.
-                _backgroundGateObjects.Clear();
+                // The entries the worker ran are taken off even when reporting failed; the server
+                // still lists those not reported, and the next pass queues them again.
+                lock (_backgroundGateObjects)
+                {
+                    _backgroundGateObjects.RemoveAll(queued.Contains);
+                }
             }
             catch (Exception ex)
             {

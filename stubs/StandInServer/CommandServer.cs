@@ -46,8 +46,15 @@ namespace StandInServer
             return locations.SelectMany(l => l.Contracts).FirstOrDefault(c => c.ContractID == contract_id);
         }
 
+        /// <summary>
+        /// Unsuccessful for a location whose data has no contract list ("Contracts": null).
+        /// </summary>
         public Response_GateInfo GetGateAccessInfo(Guid[] location_ids, RegistrationAuthorization ra)
         {
+            if (locations.Any(l => location_ids.Contains(l.Id) && l.Contracts == null))
+            {
+                return new Response_GateInfo { Success = false, ErrorDescription = new[] { "No gate access info for the location." } };
+            }
             return new Response_GateInfo
             {
                 Success = true,
