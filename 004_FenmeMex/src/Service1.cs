@@ -54,7 +54,7 @@ namespace FenmeMex
         public static List<System.Guid> AlternateGateLocations { get; set; }
         /// <summary>
         /// This list is filled by the polling thread and drained by the background worker; both
-        /// lock it. The completion handler takes off the entries the worker ran.
+        /// lock it. The completion handler takes off the entries the worker took.
         /// </summary>
         public static List<BackGroundGate> _backgroundGateObjects { get; set; }
         public static SyneToClient cyvadexClient { get; set; }
@@ -508,15 +508,25 @@ namespace FenmeMex
                 cyvadexClient = new SyneToClient();
                 cyvadexClient.Endpoint.Address = new EndpointAddress(RegistrationAuthorization.PrimaryService);
     
-                // Perform the first gate reset on a pool thread, so the start does not wait for its
-                // calls to the services
-                ThreadPool.QueueUserWorkItem(state => GateReset());
+                // The first gate reset, then the timers' start, run on a pool thread, so the start
+                // does not wait for the reset's calls to the services
+                ThreadPool.QueueUserWorkItem(state =>
+                {
+                    try
+                    {
+                        // Perform gate reset for the reset timer
+                        GateReset();
     
-    
-                // Start timer for main program loop
-                _timer.Start();
-                // Start timer for gate reset and gate close if necessary
-                _gateResetTimer.Start();
+                        // Start timer for main program loop
+                        _timer.Start();
+                        // Start timer for gate reset and gate close if necessary
+                        _gateResetTimer.Start();
+                    }
+                    catch (Exception ex)
+                    {
+                        Log(ex.ToString());
+                    }
+                });
             }
             catch (Exception ex)
             {
@@ -1072,7 +1082,7 @@ namespace FenmeMex
                     else Log("Error: the response for completing the commands was null. Response unknown.");
                 }
     
-                // The entries the worker ran are taken off even when reporting failed; the server
+                // The entries the worker took are taken off even when reporting failed; the server
                 // still lists those not reported, and the next pass queues them again.
                 lock (_backgroundGateObjects)
                 {
