@@ -1041,9 +1041,9 @@ namespace FenmeMex
     
     
         /// <summary>
-        /// Command ids are reported as completed for every entry the gate took whose location still
-        /// matches and whose gate is configured; a command with several contracts only when the
-        /// gate took them all, and then its id once per entry.
+        /// Command ids are reported as completed for every entry whose location still matches and
+        /// whose gate is configured, unless the gate did not take one of the command's entries. A
+        /// command with several contracts adds its id once per entry.
         /// </summary>
         private void WorkerGate_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
@@ -1057,7 +1057,7 @@ namespace FenmeMex
                     if (RegistrationAuthorization.FacilityId == backgroundGateCommand.BackgroundGateLocationId
                         || IsAlternateGateLocation(backgroundGateCommand.BackgroundGateLocationId))
                     {
-                        if (backgroundGateCommand.Processed && Gate != null && Gate.Gate != GateSystem.None)
+                        if (Gate != null && Gate.Gate != GateSystem.None)
                         {
                             completedCommands.Add(backgroundGateCommand.BackgroundGateCommandId);
                         }
