@@ -196,12 +196,12 @@ namespace Empower.Data
             }
         }
 
-        private List<string> kws = new List<string>(
+        private List<string> reservedWords = new List<string>(
             new string[] {"desc", "date", "number", "key"}
         );
         private string NeedsBrackets(string name)
         {
-            if (kws.Contains(name.ToLower()))
+            if (reservedWords.Contains(name.ToLower()))
             {
                 return string.Format("[{0}]", name);
             }
@@ -765,7 +765,6 @@ namespace Empower.Data
         /// <returns></returns>
         private bool ColumnsExist(DataTable tbl)
         {
-            bool flag = false;
             DataTable schemaTbl = this.GetSchema(tbl);
 
             foreach (DataColumn col in tbl.Columns)
@@ -782,8 +781,7 @@ namespace Empower.Data
                     this.AddColumn(col);
                 }
             }
-            flag = true;
-            return flag;
+            return true;
         }
 
         /// <summary>

@@ -10,13 +10,13 @@ namespace Empower.Data {
 		/// <summary>
 		/// Pointer size of 8 means a 64-bit process; in that case ShowData shows nothing at all.
 		/// </summary>
-		static bool services_for_azure = (Marshal.SizeOf(typeof(IntPtr)) == 8);
+		static bool is64BitProcess = (Marshal.SizeOf(typeof(IntPtr)) == 8);
 
 		#endregion
 
 		public static void ShowData(DataSet data_set) {
 
-			if (services_for_azure == false) {
+			if (is64BitProcess == false) {
 				TabControl TC = new TabControl() { Dock = DockStyle.Fill };
 				Form F = new Form() { Size = new System.Drawing.Size(800, 600), StartPosition = FormStartPosition.CenterScreen };
 
@@ -37,7 +37,7 @@ namespace Empower.Data {
 		}
 
 		public static void ShowData(DataTable data_table) {
-			if (services_for_azure == false) {
+			if (is64BitProcess == false) {
 				TabControl TC = new TabControl() { Dock = DockStyle.Fill };
 				Form F = new Form { Size = new System.Drawing.Size(800, 600), StartPosition = FormStartPosition.CenterScreen };
 

@@ -21,7 +21,7 @@ namespace Empower.Data.Excel {
 		/// Field or table names that must be wrapped in brackets, compared in lower case by
 		/// NeedsBrackets.
 		/// </summary>
-		List<string> kws = new List<string>(new[] { "desc", "date", "number", "key" });
+		List<string> reservedWords = new List<string>(new[] { "desc", "date", "number", "key" });
 		#endregion
 
 		/// <summary>
@@ -381,7 +381,7 @@ namespace Empower.Data.Excel {
 		/// </summary>
 		/// <param name="name">The name of a given field or table</param>
 		string NeedsBrackets(string name) {
-			if (kws.Contains(name.ToLower()))
+			if (reservedWords.Contains(name.ToLower()))
 				return string.Format("[{0}]", name);
 			
 			return name;
