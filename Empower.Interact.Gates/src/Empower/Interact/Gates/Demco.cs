@@ -13,8 +13,8 @@ namespace Empower.Interact.Gates
     public class Demco : GenericGate
     {
         /// <summary>
-        /// Win32 message and command values; ResetAllEntries passes the literals 274 and 61536
-        /// directly, so these must stay equal to them.
+        /// Win32 message and command values that ResetAllEntries sends to close the interface
+        /// window.
         /// </summary>
         public const int WM_SYSCOMMAND = 274;
         public const int SC_CLOSE = 61536;
@@ -100,11 +100,11 @@ namespace Empower.Interact.Gates
                 {
                     for (int i = 0; i < info.AllowedAccess.Length; i++)
                     {
-                        _GateInfo info2 = info.AllowedAccess[i];
-                        if (this.FormatInfo(ref info2))
+                        _GateInfo user = info.AllowedAccess[i];
+                        if (this.FormatInfo(ref user))
                         {
                             stringBuilder.Append(Environment.NewLine);
-                            stringBuilder.Append(this.GetEntryString(ref info2, GateAction.Add));
+                            stringBuilder.Append(this.GetEntryString(ref user, GateAction.Add));
                         }
                     }
                 }
@@ -168,18 +168,18 @@ namespace Empower.Interact.Gates
 
         public override void NotifyGateSystem()
         {
-            string message = ApplicationName;
+            string application = ApplicationName;
             try
             {
 
-                Log(string.Format("{0}\\{1}", FileFolder, message));
-                System.Diagnostics.Process.Start(string.Format("{0}\\{1}", FileFolder, message))?.Dispose();
+                Log(string.Format("{0}\\{1}", FileFolder, application));
+                System.Diagnostics.Process.Start(string.Format("{0}\\{1}", FileFolder, application))?.Dispose();
             }
             catch (Exception exception)
             {
                 Log(string.Format("Gate program start exception. Folder: {0}, Application: {1} ({2})",
                     string.IsNullOrEmpty(FileFolder) ? "<no file folder>" : FileFolder,
-                    string.IsNullOrEmpty(message) ? "<no application name>" : message,
+                    string.IsNullOrEmpty(application) ? "<no application name>" : application,
                     exception.Message));
             }
         }
@@ -214,13 +214,13 @@ namespace Empower.Interact.Gates
         /// </summary>
         public override void ResetAllEntries(_GateInfo[] info)
         {
-            int num = FindWindow(null, "Demco - Demco Electronics MCU Interface Program");
-            if (num > 0)
+            int window = FindWindow(null, "Demco - Demco Electronics MCU Interface Program");
+            if (window > 0)
             {
                 Log("Demco interface running, shutting down.");
                 // Posts SC_CLOSE through WM_SYSCOMMAND, the same request as clicking the window's
                 // close button.
-                SendMessage(num, 274, 61536, 0);
+                SendMessage(window, WM_SYSCOMMAND, SC_CLOSE, 0);
             }
             else
             {
@@ -239,10 +239,10 @@ namespace Empower.Interact.Gates
                 Log(string.Format("{0}\\{1} does not exist, existing data not removed.", FileFolder, "ini_gate.exe"));
             }
             StringBuilder stringBuilder = new StringBuilder();
-            foreach (_GateInfo _GateInfo in info)
+            foreach (_GateInfo gateInfo in info)
             {
-                _GateInfo info2 = _GateInfo;
-                if (this.FormatInfo(ref info2))
+                _GateInfo item = gateInfo;
+                if (this.FormatInfo(ref item))
                 {
                     // A line break is added only between records, so the file block never starts
                     // with an empty line.
@@ -250,19 +250,19 @@ namespace Empower.Interact.Gates
                     {
                         stringBuilder.Append(Environment.NewLine);
                     }
-                    stringBuilder.Append(this.GetEntryString(ref info2, GateAction.Update));
+                    stringBuilder.Append(this.GetEntryString(ref item, GateAction.Update));
 
-                    if ((info2.AllowedAccess != null) && (info2.AllowedAccess.Length > 0))
+                    if ((item.AllowedAccess != null) && (item.AllowedAccess.Length > 0))
                     {
-                        for (int i = 0; i < info2.AllowedAccess.Length; i++)
+                        for (int i = 0; i < item.AllowedAccess.Length; i++)
                         {
-                            _GateInfo info3 = info2.AllowedAccess[i];
-                            if (this.FormatInfo(ref info3))
+                            _GateInfo user = item.AllowedAccess[i];
+                            if (this.FormatInfo(ref user))
                             {
                                 stringBuilder.Append(Environment.NewLine);
-                                stringBuilder.Append(this.GetEntryString(ref info3, GateAction.Delete));
+                                stringBuilder.Append(this.GetEntryString(ref user, GateAction.Delete));
                                 stringBuilder.Append(Environment.NewLine);
-                                stringBuilder.Append((this.GetEntryString(ref info3, GateAction.Add)));
+                                stringBuilder.Append((this.GetEntryString(ref user, GateAction.Add)));
 
                             }
                         }
@@ -289,13 +289,13 @@ namespace Empower.Interact.Gates
             {
                 for (int i = 0; i < info.AllowedAccess.Length; i++)
                 {
-                    _GateInfo info2 = info.AllowedAccess[i];
-                    if (this.FormatInfo(ref info2))
+                    _GateInfo user = info.AllowedAccess[i];
+                    if (this.FormatInfo(ref user))
                     {
                         stringBuilder.Append(Environment.NewLine);
-                        stringBuilder.Append(this.GetEntryString(ref info2, GateAction.Delete));
+                        stringBuilder.Append(this.GetEntryString(ref user, GateAction.Delete));
                         stringBuilder.Append(Environment.NewLine);
-                        stringBuilder.Append((this.GetEntryString(ref info2, GateAction.Add)));
+                        stringBuilder.Append((this.GetEntryString(ref user, GateAction.Add)));
 
                     }
                 }

@@ -44,30 +44,30 @@ namespace Empower.Interact.Gates
 
         public override void NotifyGateSystem()
         {
-            string message = ApplicationName;
+            string application = ApplicationName;
             try
             {
                 // A digi.bat in the folder replaces digisend.exe as the program to start.
                 if (File.Exists(string.Format("{0}\\digi.bat", FileFolder)))
                 {
-                    message = "digi.bat";
+                    application = "digi.bat";
                 }
 
-                Log(string.Format("{0}\\{1}", FileFolder, message));
+                Log(string.Format("{0}\\{1}", FileFolder, application));
                 // When the folder holds a drive letter, the drive root is passed as an argument;
                 // for "C:\digi" the argument is "C:\".
                 if (FileFolder.Contains(":"))
                 {
-                    System.Diagnostics.Process.Start(string.Format("{0}\\{1}", FileFolder, message), string.Format("{0}:\\", FileFolder.Substring(FileFolder.IndexOf(':') - 1, 1)))?.Dispose();
+                    System.Diagnostics.Process.Start(string.Format("{0}\\{1}", FileFolder, application), string.Format("{0}:\\", FileFolder.Substring(FileFolder.IndexOf(':') - 1, 1)))?.Dispose();
                 }
                 else
-                    System.Diagnostics.Process.Start(string.Format("{0}\\{1}", FileFolder, message))?.Dispose();
+                    System.Diagnostics.Process.Start(string.Format("{0}\\{1}", FileFolder, application))?.Dispose();
             }
             catch (Exception exception)
             {
                 Log(string.Format("Gate program start exception. Folder: {0}, Application: {1} ({2})",
                     string.IsNullOrEmpty(FileFolder) ? "<no file folder>" : FileFolder,
-                    string.IsNullOrEmpty(message) ? "<no application name>" : message,
+                    string.IsNullOrEmpty(application) ? "<no application name>" : application,
                     exception.Message));
             }
         }
@@ -92,11 +92,11 @@ namespace Empower.Interact.Gates
                 {
                     for (int i = 0; i < info.AllowedAccess.Length; i++)
                     {
-                        _GateInfo info2 = info.AllowedAccess[i];
-                        if (this.FormatInfo(ref info2))
+                        _GateInfo user = info.AllowedAccess[i];
+                        if (this.FormatInfo(ref user))
                         {
                             stringBuilder.Append(Environment.NewLine);
-                            stringBuilder.Append(this.GetEntryString(ref info2, GateAction.Add));
+                            stringBuilder.Append(this.GetEntryString(ref user, GateAction.Add));
                         }
                     }
                 }
@@ -114,13 +114,13 @@ namespace Empower.Interact.Gates
             {
                 for (int i = 0; i < info.AllowedAccess.Length; i++)
                 {
-                    _GateInfo info2 = info.AllowedAccess[i];
-                    if (this.FormatInfo(ref info2))
+                    _GateInfo user = info.AllowedAccess[i];
+                    if (this.FormatInfo(ref user))
                     {
                         stringBuilder.Append(Environment.NewLine);
-                        stringBuilder.Append(this.GetEntryString(ref info2, GateAction.Delete));
+                        stringBuilder.Append(this.GetEntryString(ref user, GateAction.Delete));
                         stringBuilder.Append(Environment.NewLine);
-                        stringBuilder.Append((this.GetEntryString(ref info2, GateAction.Add)));
+                        stringBuilder.Append((this.GetEntryString(ref user, GateAction.Add)));
 
                     }
                 }
@@ -146,27 +146,27 @@ namespace Empower.Interact.Gates
         public override void ResetAllEntries(_GateInfo[] info)
         {
             StringBuilder stringBuilder = new StringBuilder();
-            foreach (_GateInfo _GateInfo in info)
+            foreach (_GateInfo gateInfo in info)
             {
-                _GateInfo info2 = _GateInfo;
-                if (this.FormatInfo(ref info2))
+                _GateInfo item = gateInfo;
+                if (this.FormatInfo(ref item))
                 {
                     if (stringBuilder.Length > 0)
                     {
                         stringBuilder.Append(Environment.NewLine);
                     }
-                    stringBuilder.Append(this.GetEntryString(ref info2, GateAction.Update));
-                    if ((info2.AllowedAccess != null) && (info2.AllowedAccess.Length > 0))
+                    stringBuilder.Append(this.GetEntryString(ref item, GateAction.Update));
+                    if ((item.AllowedAccess != null) && (item.AllowedAccess.Length > 0))
                     {
-                        for (int i = 0; i < info2.AllowedAccess.Length; i++)
+                        for (int i = 0; i < item.AllowedAccess.Length; i++)
                         {
-                            _GateInfo info3 = info2.AllowedAccess[i];
-                            if (this.FormatInfo(ref info3))
+                            _GateInfo user = item.AllowedAccess[i];
+                            if (this.FormatInfo(ref user))
                             {
                                 stringBuilder.Append(Environment.NewLine);
-                                stringBuilder.Append(this.GetEntryString(ref info3, GateAction.Delete));
+                                stringBuilder.Append(this.GetEntryString(ref user, GateAction.Delete));
                                 stringBuilder.Append(Environment.NewLine);
-                                stringBuilder.Append((this.GetEntryString(ref info3, GateAction.Add)));
+                                stringBuilder.Append((this.GetEntryString(ref user, GateAction.Add)));
 
                             }
                         }

@@ -122,7 +122,7 @@ namespace Empower.Interact.Gates
                 format += "{17,2}"; // Day start
                 format += "{18,2}"; // Month End
                 // Empty value, so the format pads it into the 31-space blank field.
-                string GChar = string.Empty;
+                string blank = string.Empty;
                 string Unit_Number = (info.UnitName == null ? string.Empty : (info.UnitName.Length > 11 ? info.UnitName.Substring(0, 11) : info.UnitName));
                 // Name is the business name or "Last, First", cut to 32 characters. For example,
                 // FirstName "Ann" and LastName "Lee" give "Lee, Ann".
@@ -140,28 +140,28 @@ namespace Empower.Interact.Gates
                 // Only time zones "0", "1" and "3" pass through. Any other non-empty value becomes
                 // "0", or empty for a vacant unit. An empty result is written as "0" below.
                 string TimeZoneIndex = (info.TimeZone == null ? string.Empty : ((info.TimeZone.Length > 0 ? (info.TimeZone != "0" && info.TimeZone != "1" && info.TimeZone != "3" ? (info.Status == GateAccess.Vacant ? string.Empty : "0") : info.TimeZone) : info.TimeZone)));
-                string shouldBeDeleted = string.Empty;
+                string functionCode = string.Empty;
 
                 if (action == GateAction.Add)
                 {
-                    shouldBeDeleted = "M";
+                    functionCode = "M";
                 }
                 else if (action == GateAction.Delete)
                 {
-                    shouldBeDeleted = "V";
+                    functionCode = "V";
                 }
                 else
                 {
-                    shouldBeDeleted = "C";
+                    functionCode = "C";
                 }
                 string ret = string.Empty;
                  // Both the C-Level and B-Level flags are "Y" only for a denied status. Cart ID is
                  // 11 spaces, and the remaining fields are fixed zero placeholders.
-                 ret = string.Format(format, shouldBeDeleted, (info.UserNumber == 1 ? "1" : "2"), GChar, Unit_Number, User_Name, Access_Code, TimeZoneIndex == string.Empty ? "0" : TimeZoneIndex,
+                 ret = string.Format(format, functionCode, (info.UserNumber == 1 ? "1" : "2"), blank, Unit_Number, User_Name, Access_Code, TimeZoneIndex == string.Empty ? "0" : TimeZoneIndex,
                                             (info.Status == GateAccess.Deny ? "Y" : "N"), (info.Status == GateAccess.Deny ? "Y" : "N"), string.Empty, "00", "00", "0000", "0000000000", "0", "00", "00", "00", "00");
                 // An add line whose code is all zeros is dropped as an empty string. WriteEntry
                 // then skips it, because it writes nothing blank.
-                if (shouldBeDeleted == "M")
+                if (functionCode == "M")
                 {
                     if (Access_Code == null)
                     {

@@ -211,12 +211,12 @@ namespace Empower.Interact.Gates {
 
         public override void ResetAllEntries(_GateInfo[] info) {
             Log("ResetAllEntries");
-            foreach (_GateInfo _info in info)
+            foreach (_GateInfo gateInfo in info)
             {
                 // A foreach variable cannot be passed by ref, so it is copied first.
-                _GateInfo __info = _info;
-                if (FormatInfo(ref __info)) {
-                    WriteEntry(GetEntryString(ref __info, GateAction.Update));
+                _GateInfo item = gateInfo;
+                if (FormatInfo(ref item)) {
+                    WriteEntry(GetEntryString(ref item, GateAction.Update));
                 }
             }
             NotifyGateSystem();
