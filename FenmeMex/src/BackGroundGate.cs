@@ -11,7 +11,7 @@ namespace FenmeMex
         public string BackgroundGateCommand { get; set; }
         public Guid BackgroundGateCommandId { get; set; }
         public Guid BackgroundGateLocationId { get; set; }
-        public Guid BackgroupGateContractId { get; set; }
+        public Guid BackgroundGateContractId { get; set; }
         /// <summary>
         /// Set by the worker when the gate took the command.
         /// </summary>

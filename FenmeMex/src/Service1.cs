@@ -222,7 +222,7 @@ namespace FenmeMex
                                             BackgroundGateCommand = _command.Command,
                                             BackgroundGateCommandId = _command.CommandId,
                                             BackgroundGateLocationId = _command.LocationID,
-                                            BackgroupGateContractId = new Guid(param.Split(separatorEqual)[1])
+                                            BackgroundGateContractId = new Guid(param.Split(separatorEqual)[1])
                                         };
                 
                                         QueueGateCommand(workerObject);
@@ -312,7 +312,7 @@ namespace FenmeMex
                                                                 BackgroundGateCommand = command.Command,
                                                                 BackgroundGateCommandId = command.CommandId,
                                                                 BackgroundGateLocationId = command.LocationID,
-                                                                BackgroupGateContractId = new Guid(param.Split(separatorEqual)[1])
+                                                                BackgroundGateContractId = new Guid(param.Split(separatorEqual)[1])
                                                             };
                     
                                                             QueueGateCommand(workerObject);
@@ -350,7 +350,7 @@ namespace FenmeMex
             lock (_backgroundGateObjects)
             {
                 if (!_backgroundGateObjects.Any(b => b.BackgroundGateCommandId == workerObject.BackgroundGateCommandId
-                    && b.BackgroupGateContractId == workerObject.BackgroupGateContractId))
+                    && b.BackgroundGateContractId == workerObject.BackgroundGateContractId))
                 {
                     _backgroundGateObjects.Add(workerObject);
                 }
@@ -987,7 +987,7 @@ namespace FenmeMex
                                     try
                                     {
                                         if (attempt > 0) System.Threading.Thread.Sleep(RetryWaitBetweenAttempts);
-                                        gateInfo = cyvadexClient.GetGateInfoFor( backgroundGateCommand.BackgroupGateContractId, RegistrationAuthorization );
+                                        gateInfo = cyvadexClient.GetGateInfoFor( backgroundGateCommand.BackgroundGateContractId, RegistrationAuthorization );
                                         break;
                                     }
                                     catch (WebException) { }
