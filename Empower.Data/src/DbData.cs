@@ -89,7 +89,7 @@ namespace Empower.Data
             this.CreateConnAndComm();
         }
 
-        private DriverOrProviderType drvr_or_prvdr = DriverOrProviderType.None;
+        private DriverOrProviderType driverOrProvider = DriverOrProviderType.None;
 
         private bool _conn_override = false;
         public DbData(DatabaseEngineType engine, string connection_string)
@@ -267,7 +267,7 @@ namespace Empower.Data
                 "Microsoft Visual FoxPro Driver",
                 string.Empty)) == "Installed")
             {
-                this.drvr_or_prvdr = DriverOrProviderType.VFP_ODBC;
+                this.driverOrProvider = DriverOrProviderType.VFP_ODBC;
             }
             // ODBC 32-bit on 64-bit
             else if (((string)Registry.GetValue(
@@ -276,7 +276,7 @@ namespace Empower.Data
                 "Microsoft Visual FoxPro Driver",
                 string.Empty)) == "Installed")
             {
-                this.drvr_or_prvdr = DriverOrProviderType.VFP_ODBC;
+                this.driverOrProvider = DriverOrProviderType.VFP_ODBC;
             }
             // OLEDB
             else if (((string)Registry.GetValue(
@@ -285,10 +285,10 @@ namespace Empower.Data
                 string.Empty,
                 string.Empty)) != string.Empty)
             {
-                this.drvr_or_prvdr = DriverOrProviderType.VFP_OLEDB;
+                this.driverOrProvider = DriverOrProviderType.VFP_OLEDB;
             }
 
-            return this.drvr_or_prvdr == DriverOrProviderType.VFP_ODBC || this.drvr_or_prvdr == DriverOrProviderType.VFP_OLEDB;
+            return this.driverOrProvider == DriverOrProviderType.VFP_ODBC || this.driverOrProvider == DriverOrProviderType.VFP_OLEDB;
         }
 
         private bool MySqlDriverOrProvider()
@@ -300,7 +300,7 @@ namespace Empower.Data
                 "MySQL ODBC 5.1 Driver",
                 string.Empty)) == "Installed")
             {
-                this.drvr_or_prvdr = DriverOrProviderType.MYSQL_ODBC;
+                this.driverOrProvider = DriverOrProviderType.MYSQL_ODBC;
             }
             // ODBC 32-bit on 64-bit
             else if (((string)Registry.GetValue(
@@ -309,7 +309,7 @@ namespace Empower.Data
                 "MySQL ODBC 5.1 Driver",
                 string.Empty)) == "Installed")
             {
-                this.drvr_or_prvdr = DriverOrProviderType.MYSQL_ODBC;
+                this.driverOrProvider = DriverOrProviderType.MYSQL_ODBC;
             }
             // OLEDB
             else if (((string)Registry.GetValue(
@@ -318,10 +318,10 @@ namespace Empower.Data
                 string.Empty,
                 string.Empty)) != string.Empty)
             {
-                this.drvr_or_prvdr = DriverOrProviderType.MYSQL_OLEDB;
+                this.driverOrProvider = DriverOrProviderType.MYSQL_OLEDB;
             }
 
-            return this.drvr_or_prvdr == DriverOrProviderType.MYSQL_ODBC || this.drvr_or_prvdr == DriverOrProviderType.MYSQL_OLEDB;
+            return this.driverOrProvider == DriverOrProviderType.MYSQL_ODBC || this.driverOrProvider == DriverOrProviderType.MYSQL_OLEDB;
         }
 
         private bool MSAccessDriverOrProvider()
@@ -334,7 +334,7 @@ namespace Empower.Data
                 string.Empty,
                 string.Empty)) != string.Empty)
             {
-                this.drvr_or_prvdr = DriverOrProviderType.ACCESS_ACE;
+                this.driverOrProvider = DriverOrProviderType.ACCESS_ACE;
             }
             else if (((string)Registry.GetValue(
                 string.Format("{0}\\Microsoft.Jet.OLEDB.4.0",
@@ -342,7 +342,7 @@ namespace Empower.Data
                 string.Empty,
                 string.Empty)) != string.Empty)
             {
-                this.drvr_or_prvdr = DriverOrProviderType.ACCESS_JET;
+                this.driverOrProvider = DriverOrProviderType.ACCESS_JET;
             }
 
             // ODBC
@@ -352,7 +352,7 @@ namespace Empower.Data
                 "Microsoft Access Driver (*.mdb, *.accdb)",
                 string.Empty)) == "Installed")
             {
-                this.drvr_or_prvdr = DriverOrProviderType.ACCESS_ACCDB;
+                this.driverOrProvider = DriverOrProviderType.ACCESS_ACCDB;
             }
             // ODBC 32-bit on 64-bit
             else if (((string)Registry.GetValue(
@@ -361,7 +361,7 @@ namespace Empower.Data
                 "Microsoft Access Driver (*.mdb, *.accdb)",
                 string.Empty)) == "Installed")
             {
-                this.drvr_or_prvdr = DriverOrProviderType.ACCESS_ACCDB;
+                this.driverOrProvider = DriverOrProviderType.ACCESS_ACCDB;
             }
             // ODBC - old mdb
             else if (((string)Registry.GetValue(
@@ -370,7 +370,7 @@ namespace Empower.Data
                 "Microsoft Access Driver (*.mdb)",
                 string.Empty)) == "Installed")
             {
-                this.drvr_or_prvdr = DriverOrProviderType.ACCESS_MDB;
+                this.driverOrProvider = DriverOrProviderType.ACCESS_MDB;
             }
             // ODBC 32-bit on 64-bit - old mdb
             else if (((string)Registry.GetValue(
@@ -379,19 +379,19 @@ namespace Empower.Data
                 "Microsoft Access Driver (*.mdb)",
                 string.Empty)) == "Installed")
             {
-                this.drvr_or_prvdr = DriverOrProviderType.ACCESS_MDB;
+                this.driverOrProvider = DriverOrProviderType.ACCESS_MDB;
             }
 
 
-            return this.drvr_or_prvdr == DriverOrProviderType.ACCESS_ACCDB ||
-                this.drvr_or_prvdr == DriverOrProviderType.ACCESS_ACE ||
-                this.drvr_or_prvdr == DriverOrProviderType.ACCESS_JET ||
-                this.drvr_or_prvdr == DriverOrProviderType.ACCESS_MDB;
+            return this.driverOrProvider == DriverOrProviderType.ACCESS_ACCDB ||
+                this.driverOrProvider == DriverOrProviderType.ACCESS_ACE ||
+                this.driverOrProvider == DriverOrProviderType.ACCESS_JET ||
+                this.driverOrProvider == DriverOrProviderType.ACCESS_MDB;
         }
 
         private bool MSSqlDriverOrProvider()
         {
-            this.drvr_or_prvdr = DriverOrProviderType.SQL_NET;
+            this.driverOrProvider = DriverOrProviderType.SQL_NET;
             return true;
         }
 
@@ -431,11 +431,11 @@ namespace Empower.Data
                 switch (thisEngine)
                 {
                     case DatabaseEngineType.FoxPro:
-                        if (drvr_or_prvdr == DriverOrProviderType.VFP_ODBC)
+                        if (driverOrProvider == DriverOrProviderType.VFP_ODBC)
                             thisConnectionString = string.Format(
                                 "Driver=Microsoft Visual FoxPro Driver;sourcedb={0};sourcetype=DBF;exclusive=Yes;backgroundfetch=No;collate=Machine;null=No;deleted=Yes;",
                                 thisDataPath);
-                        else if (drvr_or_prvdr == DriverOrProviderType.VFP_OLEDB)
+                        else if (driverOrProvider == DriverOrProviderType.VFP_OLEDB)
                             thisConnectionString = string.Format(
                                 "Provider=vfpoledb;sourcedb={0};",
                                 thisDataPath);
@@ -444,7 +444,7 @@ namespace Empower.Data
                         break;
 
                     case DatabaseEngineType.MSAccess:
-                        if (drvr_or_prvdr == DriverOrProviderType.ACCESS_ACCDB)
+                        if (driverOrProvider == DriverOrProviderType.ACCESS_ACCDB)
                             thisConnectionString = string.Format(
                                 "Driver=Microsoft Access Driver (*.mdb, *.accdb);dbq={0}\\{1};defaultdir={0};driverid=25;fil=MS Access;maxbuffersize=2048;pagetimeout=5{2};uid={3};pwd={4};",
                                 thisDataPath,
@@ -452,19 +452,19 @@ namespace Empower.Data
                                 thisWorkGroup == string.Empty ? "" : string.Format(";systemdb={0}", thisWorkGroup),
                                 thisUserId,
                                 thisPassword);
-                        else if (drvr_or_prvdr == DriverOrProviderType.ACCESS_ACE)
+                        else if (driverOrProvider == DriverOrProviderType.ACCESS_ACE)
                             thisConnectionString = string.Format(
                                 "Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0};{1}Jet OLEDB:Database Password={2};",
                                 Path.Combine(thisDataPath, thisDataFile),
                                 thisUserId == string.Empty ? string.Empty : string.Format("User Id={0};", thisUserId),
                                 thisPassword);
-                        else if (drvr_or_prvdr == DriverOrProviderType.ACCESS_JET)
+                        else if (driverOrProvider == DriverOrProviderType.ACCESS_JET)
                             thisConnectionString = string.Format(
                                 "Provider=Microsoft.Jet.OLEDB.4.0;Data Source={0};User ID={1};Password={2}",
                                 Path.Combine(thisDataPath, thisDataFile),
                                 thisUserId,
                                 thisPassword);
-                        else if (drvr_or_prvdr == DriverOrProviderType.ACCESS_MDB)
+                        else if (driverOrProvider == DriverOrProviderType.ACCESS_MDB)
                             thisConnectionString = string.Format(
                                 "Driver=Microsoft Access Driver (*.mdb);dbq={0}\\{1};defaultdir={0};driverid=25;fil=MS Access;maxbuffersize=2048;pagetimeout=5{2};uid={3};pwd={4};",
                                 thisDataPath,
@@ -477,14 +477,14 @@ namespace Empower.Data
                         break;
 
                     case DatabaseEngineType.MySQL:
-                        if (drvr_or_prvdr == DriverOrProviderType.MYSQL_ODBC)
+                        if (driverOrProvider == DriverOrProviderType.MYSQL_ODBC)
                             thisConnectionString = string.Format(
                                 "Driver=MySQL ODBC 5.1 Driver;Server={0};Database={1};User={2};Password={3};",
                                 thisDataPath,
                                 thisDataFile,
                                 thisUserId,
                                 thisPassword);
-                        else if (drvr_or_prvdr == DriverOrProviderType.MYSQL_OLEDB)
+                        else if (driverOrProvider == DriverOrProviderType.MYSQL_OLEDB)
                             thisConnectionString = string.Format(
                                 "Provider=MySqlProv.3.0;Server={0};Database={1};User={2};Password={3};",
                                 thisDataPath,
@@ -537,7 +537,7 @@ namespace Empower.Data
                     case DatabaseEngineType.MySQL:
                     case DatabaseEngineType.Excel:
                     case DatabaseEngineType.Text:
-                        switch (drvr_or_prvdr)
+                        switch (driverOrProvider)
                         {
                             case DriverOrProviderType.ACCESS_ACCDB:
                             case DriverOrProviderType.ACCESS_MDB:
@@ -578,7 +578,7 @@ namespace Empower.Data
                 case DatabaseEngineType.MySQL:
                 case DatabaseEngineType.Excel:
                 case DatabaseEngineType.Text:
-                    switch (drvr_or_prvdr)
+                    switch (driverOrProvider)
                     {
                         case DriverOrProviderType.ACCESS_ACCDB:
                         case DriverOrProviderType.ACCESS_MDB:
@@ -1665,7 +1665,7 @@ namespace Empower.Data
                 this.UserId,
                 this.Password,
                 this.thisConnectionString,
-                this.drvr_or_prvdr.ToString()
+                this.driverOrProvider.ToString()
             );
         }
         #endregion Public Methods
