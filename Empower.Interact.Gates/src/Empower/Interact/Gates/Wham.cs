@@ -187,12 +187,12 @@ namespace Empower.Interact.Gates
             bool bLocked = true;
             while (bLocked && count < 300) {
                 bLocked = false;
-                foreach (Process _p in Process.GetProcesses()) {
-                    if (_p.ProcessName == "cmd" ||
-                        _p.ProcessName == "cmd.exe" ||
-                        _p.ProcessName == "Command Prompt" ||
-                        _p.ProcessName == "CommandPrompt" ||
-                        _p.ProcessName == @"C:\Windows\System32\cmd.exe") {
+                foreach (Process running in Process.GetProcesses()) {
+                    if (running.ProcessName == "cmd" ||
+                        running.ProcessName == "cmd.exe" ||
+                        running.ProcessName == "Command Prompt" ||
+                        running.ProcessName == "CommandPrompt" ||
+                        running.ProcessName == @"C:\Windows\System32\cmd.exe") {
                         bLocked = true;
                     }
                 }
